@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 
-namespace GarmeDor.AppObjectGeneral
+namespace ApplicationGeneral
 {
   /// <summary>
   /// Shared definitions for file names, settings keys, default contents, web links, colours, user
@@ -54,6 +54,30 @@ namespace GarmeDor.AppObjectGeneral
       public static String FILES_LAYOUT_TAG_ALONG_TEXT_TEXT = "tagAlongTextText.file";
 
       public static String FILES_LAYOUT_TAG_ALONG_REMINDER_TEXT = "tagAlongReminderText.file";
+      #endregion
+
+      #region CANVAS SETTINGS FILES
+
+      /// <summary>
+      /// Holds the canvas "NAME=VALUE" entries that AppSettingsOperations.SaveCanvasSettings
+      /// writes, separated by FILES_CANVAS_SETTINGS_FILE_SEPARATOR.
+      /// </summary>
+      public static String FILES_CANVAS_SETTINGS_FILE = "canvasSettings.file";
+
+      /// <summary>
+      /// Holds the single INTERPRETATION_MODE entry that
+      /// AppSettingsOperations.SavePixelInterpretationSettings writes. Nothing creates it with
+      /// default content; start-up reads it only when it exists.
+      /// </summary>
+      public static String FILES_INTERPRETATION_SETTINGS_FILE = "interpretationSettings.file";
+      #endregion
+
+      #region HELP FILES
+
+      /// <summary>
+      /// The canvas help page. It is opened from the "Help" sub-folder of the working folder.
+      /// </summary>
+      public static String SOURCEAPPLICATION_HELP_FILE = "canvasHelp.html";
       #endregion
 
       #region HOT LINKS
@@ -163,6 +187,14 @@ namespace GarmeDor.AppObjectGeneral
       /// written with it.
       /// </summary>
       public static Char   FILES_LINE_READER_SETTINGS_FILE_SEPARATOR   = '=';
+
+      /// <summary>
+      /// The layout, canvas and interpretation settings files use the same separator.
+      /// AppSettingsOperations writes their entries as "NAME=VALUE" lines.
+      /// </summary>
+      public static Char   FILES_LAYOUT_SETTINGS_FILE_SEPARATOR         = '=';
+      public static Char   FILES_CANVAS_SETTINGS_FILE_SEPARATOR         = '=';
+      public static Char   FILES_INTERPRETATION_SETTINGS_FILE_SEPARATOR = '=';
 
 
       /// <summary>
@@ -312,6 +344,119 @@ namespace GarmeDor.AppObjectGeneral
       /// </summary>
       public static String FILES_CONTENT_INITIAL_APPLICATION_SETTINGS = @"CHECK_FOR_NEW_VERSION=False" + "\r\n" + 
                                                                         @"APPLICATION_START_UP_MODE=NORMAL" + "\r\n";
+
+     #endregion
+
+     #region LAYOUT SETTINGS
+
+      /// <summary>
+      /// Key names in the layout settings file. They are the left-hand sides that
+      /// AppSettingsOperations.SaveLayoutSettings writes.
+      /// </summary>
+      public static String LAYOUT_SETTINGS_BIG_ICONS_OR_SMALL_ICONS = @"BIG_ICONS_OR_SMALL_ICONS";
+      public static String LAYOUT_SETTINGS_TOOLTIPS_ACTIVATED = @"TOOLTIPS_ACTIVATED";
+
+      /// <summary>
+      /// Default layout settings: small icons and tool tips on. Each entry ends in "\r\n".
+      /// </summary>
+      public static String FILES_CONTENT_INITIAL_LAYOUT_SETTINGS = @"BIG_ICONS_OR_SMALL_ICONS=False" + "\r\n" +
+                                                                   @"TOOLTIPS_ACTIVATED=True" + "\r\n";
+
+     #endregion
+
+     #region INTERPRETATION SETTINGS
+
+      /// <summary>
+      /// Key name in the interpretation settings file, as
+      /// AppSettingsOperations.SavePixelInterpretationSettings writes it. The value is the name of
+      /// a UNIT_OF_MEASUREMENT_INTERPRETATION member.
+      /// </summary>
+      public static String INTERPRETATION_SETTINGS_INTERPRETATION_MODE = @"INTERPRETATION_MODE";
+
+     #endregion
+
+     #region CANVAS SETTINGS
+
+      /// <summary>
+      /// Key names in the canvas settings file. Each one is the left-hand side that
+      /// AppSettingsOperations.SaveCanvasSettings writes, character for character. The grid line
+      /// colour keys use underscores while the other canvas keys use dots, as the writer has them.
+      /// </summary>
+      public static String CANVAS_SETTINGS_DRAGGABLE_CONTROLS_SHAPE              = @"DRAGGABLE_CONTROLS_SHAPE";
+      public static String CANVAS_SETTINGS_DRAGGABLE_CONTROLS_TRANSPARENCY       = @"DRAGGABLE_CONTROLS_TRANSPARENCY";
+      public static String CANVAS_SETTINGS_CANVAS_WIDTH                          = @"CANVAS.SIZE.WIDTH";
+      public static String CANVAS_SETTINGS_CANVAS_HEIGHT                         = @"CANVAS.SIZE.HEIGHT";
+      public static String CANVAS_SETTINGS_CANVAS_LOCATION_X                     = @"CANVAS.LOCATION.X";
+      public static String CANVAS_SETTINGS_CANVAS_LOCATION_Y                     = @"CANVAS.LOCATION.Y";
+      public static String CANVAS_SETTINGS_BACKGROUND_IMAGE_LAYOUT               = @"CANVAS.BACKGROUNDIMAGE.LAYOUT";
+      public static String CANVAS_SETTINGS_COLOR_RED                             = @"CANVAS.COLOR.RED";
+      public static String CANVAS_SETTINGS_COLOR_GREEN                           = @"CANVAS.COLOR.GREEN";
+      public static String CANVAS_SETTINGS_COLOR_BLUE                            = @"CANVAS.COLOR.BLUE";
+      public static String CANVAS_SETTINGS_OPACITY                               = @"CANVAS.OPACITY";
+      public static String CANVAS_SETTINGS_GRID_CELL_X                           = @"CANVAS.GRID.CELL.X";
+      public static String CANVAS_SETTINGS_GRID_CELL_Y                           = @"CANVAS.GRID.CELL.Y";
+      public static String CANVAS_SETTINGS_GRID_LINE_COLOR_RED                   = @"CANVAS_SETTINGS_GRID_LINE_COLOR_RED";
+      public static String CANVAS_SETTINGS_GRID_LINE_COLOR_GREEN                 = @"CANVAS_SETTINGS_GRID_LINE_COLOR_GREEN";
+      public static String CANVAS_SETTINGS_GRID_LINE_COLOR_BLUE                  = @"CANVAS_SETTINGS_GRID_LINE_COLOR_BLUE";
+      public static String CANVAS_SETTINGS_GRID_ACTIVATED                        = @"CANVAS.GRID.ACTIVATED";
+      public static String CANVAS_SETTINGS_DRAGGING_ACTIVATED                    = @"CANVAS.DRAGGING.ACTIVATED";
+      public static String CANVAS_SETTINGS_DRAGGING_ACTIVATEDSI                  = @"CANVAS.DRAGGING.ACTIVATEDSI";
+      public static String CANVAS_SETTINGS_TOOLBAR_WORKFLOW_VISIBLE              = @"CANVAS.TOOLBAR.WORKFLOW.VISIBLE";
+      public static String CANVAS_SETTINGS_TOOLBAR_INTEGRATEDBUTTONS_VISIBLE     = @"CANVAS.TOOLBAR.INTEGRATEDBUTTONS.VISIBLE";
+      public static String CANVAS_SETTINGS_TOPMENU_VISIBLE                       = @"CANVAS.TOPMENU.VISIBLE";
+      public static String CANVAS_SETTINGS_MEASUREMENT_UNIT                      = @"CANVAS.MEASUREMENT.UNIT";
+      public static String CANVAS_SETTINGS_MEASUREMENT_UNIT_IF_CUSTOM_UNIT_TAG   = @"CANVAS.MEASUREMENT.UNIT.CUSTOMUNIT.TAG";
+      public static String CANVAS_SETTINGS_SIMPLE_COMPLEX_INTERFACE              = @"CANVAS.SIMPLE_COMPLEX_INTERFACE";
+
+      /// <summary>
+      /// Default canvas settings, in the writer's "NAME=VALUE" form, each entry ending in "\r\n":
+      /// point handles shaped BOTTOM_PART and fully opaque, no background image layout, the light
+      /// blue canvas colour at full opacity, 25 by 25 grid cells with black lines and the grid off,
+      /// dragging on in both interfaces, every toolbar and the top menu shown, and pixels as the
+      /// unit. The size and location entries are left out, so the canvas keeps the size of the
+      /// screen's working area at 0,0 as it does on the first run. The interface entry is left out
+      /// as the writer does for the simple interface, and no custom unit is set.
+      /// </summary>
+      public static String FILES_CONTENT_INITIAL_CANVAS_SETTINGS = @"DRAGGABLE_CONTROLS_SHAPE=BOTTOM_PART" + "\r\n" +
+                                                                   @"DRAGGABLE_CONTROLS_TRANSPARENCY=255" + "\r\n" +
+                                                                   @"CANVAS.BACKGROUNDIMAGE.LAYOUT=NONE" + "\r\n" +
+                                                                   @"CANVAS.COLOR.RED=242" + "\r\n" +
+                                                                   @"CANVAS.COLOR.GREEN=250" + "\r\n" +
+                                                                   @"CANVAS.COLOR.BLUE=254" + "\r\n" +
+                                                                   @"CANVAS.OPACITY=100" + "\r\n" +
+                                                                   @"CANVAS.GRID.CELL.X=25" + "\r\n" +
+                                                                   @"CANVAS.GRID.CELL.Y=25" + "\r\n" +
+                                                                   @"CANVAS_SETTINGS_GRID_LINE_COLOR_RED=0" + "\r\n" +
+                                                                   @"CANVAS_SETTINGS_GRID_LINE_COLOR_GREEN=0" + "\r\n" +
+                                                                   @"CANVAS_SETTINGS_GRID_LINE_COLOR_BLUE=0" + "\r\n" +
+                                                                   @"CANVAS.GRID.ACTIVATED=False" + "\r\n" +
+                                                                   @"CANVAS.DRAGGING.ACTIVATED=True" + "\r\n" +
+                                                                   @"CANVAS.DRAGGING.ACTIVATEDSI=True" + "\r\n" +
+                                                                   @"CANVAS.TOOLBAR.WORKFLOW.VISIBLE=True" + "\r\n" +
+                                                                   @"CANVAS.TOOLBAR.INTEGRATEDBUTTONS.VISIBLE=True" + "\r\n" +
+                                                                   @"CANVAS.TOPMENU.VISIBLE=True" + "\r\n" +
+                                                                   @"CANVAS.MEASUREMENT.UNIT=PIXELS" + "\r\n";
+
+     #endregion
+
+     #region POINT TEXT PARAMETERS
+
+      /// <summary>
+      /// Tags that AppGuiFunction.ReplaceParametersInText replaces in a point's text: name,
+      /// description, X and Y, X and Y offset from the origin point, the comma-separated group
+      /// names and the canvas measurement unit. The first four are the lines of the canvas's
+      /// default point template. The replacements run in that order with a case-sensitive
+      /// String.Replace, so no tag contains another one: the offset tags are
+      /// "POINT.COORD.OFFSET..." and not "POINT.COORD.X..." for that reason.
+      /// </summary>
+      public static String PARAMETER_POINT_NAME                       = @"POINT.NAME";
+      public static String PARAMETER_POINT_DESCRIPTION                = @"POINT.DESCRIPTION";
+      public static String PARAMETER_POINT_COORD_X                    = @"POINT.COORD.X";
+      public static String PARAMETER_POINT_COORD_Y                    = @"POINT.COORD.Y";
+      public static String PARAMETER_POINT_COORD_X_OFFSET_ORIGIN      = @"POINT.COORD.OFFSET.ORIGIN.X";
+      public static String PARAMETER_POINT_COORD_Y_OFFSET_ORIGIN      = @"POINT.COORD.OFFSET.ORIGIN.Y";
+      public static String PARAMETER_POINT_GROUPS_LINEAR              = @"POINT.GROUPS.LINEAR";
+      public static String PARAMETER_CANVAS_SETTINGS_MEASUREMENT_UNIT = @"CANVAS.MEASUREMENT.UNIT";
 
      #endregion
 
@@ -1167,7 +1312,597 @@ namespace GarmeDor.AppObjectGeneral
      public static String    ERROR_GUI_COULD_NOT_LOCK_IN_CALIBRATION_SETTINGS_TEXT = "Could not lock in calibration settings!";
 #endregion
 
+     #region CANVAS ERRORS CONSTANTS
+
+     // The canvas program's own messages. They go on with the numbering of the list above, in the
+     // same id, _DETAILS and _TEXT layout; the questions among them are shown with Yes/No buttons.
+
+     //139
+     public static int       ERROR_MAIN_WHILE_CREATING_CANVAS_STORAGE_FOLDER = 137;
+     public static String    ERROR_MAIN_WHILE_CREATING_CANVAS_STORAGE_FOLDER_DETAILS = "There was a problem trying to create the folder where the canvases are stored!";
+     public static String    ERROR_MAIN_WHILE_CREATING_CANVAS_STORAGE_FOLDER_TEXT = "Could not create the canvas storage folder!";
+
+     //140
+     public static int       ERROR_MAIN_WHILE_CREATING_WORKFLOW_STORAGE_FOLDER = 138;
+     public static String    ERROR_MAIN_WHILE_CREATING_WORKFLOW_STORAGE_FOLDER_DETAILS = "There was a problem trying to create the folder where the workflows are stored!";
+     public static String    ERROR_MAIN_WHILE_CREATING_WORKFLOW_STORAGE_FOLDER_TEXT = "Could not create the workflow storage folder!";
+
+     //141
+     public static int       ERROR_GUI_SHOW_TRIAL_MESSAGE = 139;
+     public static String    ERROR_GUI_SHOW_TRIAL_MESSAGE_DETAILS = "This feature is not available in the trial version. Please register the application to use it.";
+     public static String    ERROR_GUI_SHOW_TRIAL_MESSAGE_TEXT = "This feature is not available in the trial version!";
+
+     //142
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS = 140;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS_DETAILS = "There was a problem trying to initialize the canvas!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS_TEXT = "Could not initialize the canvas!";
+
+     //143
+     public static int       ERROR_GUI_COULD_NOT_SAVE_CANVAS_SETTINGS = 141;
+     public static String    ERROR_GUI_COULD_NOT_SAVE_CANVAS_SETTINGS_DETAILS = "There was a problem trying to save the canvas settings!";
+     public static String    ERROR_GUI_COULD_NOT_SAVE_CANVAS_SETTINGS_TEXT = "Could not save the canvas settings!";
+
+     //144
+     public static int       ERROR_GUI_COULD_NOT_EXECUTE_ACTION = 142;
+     public static String    ERROR_GUI_COULD_NOT_EXECUTE_ACTION_DETAILS = "There was a problem trying to execute the selected action!";
+     public static String    ERROR_GUI_COULD_NOT_EXECUTE_ACTION_TEXT = "Could not execute the action!";
+
+     //145
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_CLOSE_THE_CANVAS = 143;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_CLOSE_THE_CANVAS_DETAILS = "Press 'Yes' to close this canvas. Press 'No' to keep it open!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_CLOSE_THE_CANVAS_TEXT = "Are you sure you want to close the canvas?";
+
+     //146
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_QUIT_THE_APPLICATION = 144;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_QUIT_THE_APPLICATION_DETAILS = "Press 'Yes' to quit the application. Press 'No' to keep it running!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_QUIT_THE_APPLICATION_TEXT = "Are you sure you want to quit the application?";
+
+     //147
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS_MOVE_WINDOW = 145;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS_MOVE_WINDOW_DETAILS = "There was a problem trying to initialize the window that moves the canvas!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS_MOVE_WINDOW_TEXT = "Could not initialize the 'Move Canvas' window!";
+
+     //148
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS_SOURCE_FORM = 146;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS_SOURCE_FORM_DETAILS = "There was a problem trying to initialize the window where the canvas import source is chosen!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CANVAS_SOURCE_FORM_TEXT = "Could not initialize the canvas import source window!";
+
+     //149
+     public static int       ERROR_GUI_COULD_NOT_CREATE_XML_DOCUMENT_FOR_CANVAS = 147;
+     public static String    ERROR_GUI_COULD_NOT_CREATE_XML_DOCUMENT_FOR_CANVAS_DETAILS = "There was a problem trying to build the XML document for the canvas!";
+     public static String    ERROR_GUI_COULD_NOT_CREATE_XML_DOCUMENT_FOR_CANVAS_TEXT = "Could not create the XML document for the canvas!";
+
+     //150
+     public static int       ERROR_GUI_COULD_NOT_READ_CANVAS_FROM_CANVAS_FILE = 148;
+     public static String    ERROR_GUI_COULD_NOT_READ_CANVAS_FROM_CANVAS_FILE_DETAILS = "There was a problem trying to read the canvas from the canvas file!";
+     public static String    ERROR_GUI_COULD_NOT_READ_CANVAS_FROM_CANVAS_FILE_TEXT = "Could not read the canvas from file!";
+
+     //151
+     public static int       ERROR_GUI_COULD_NOT_SAVE_IMAGE = 149;
+     public static String    ERROR_GUI_COULD_NOT_SAVE_IMAGE_DETAILS = "There was a problem trying to save the image!";
+     public static String    ERROR_GUI_COULD_NOT_SAVE_IMAGE_TEXT = "Could not save the image!";
+
+     //152
+     public static int       ERROR_GUI_COULD_NOT_SAVE_BACKGROUND_IMAGE = 150;
+     public static String    ERROR_GUI_COULD_NOT_SAVE_BACKGROUND_IMAGE_DETAILS = "There was a problem trying to save the background image of the canvas!";
+     public static String    ERROR_GUI_COULD_NOT_SAVE_BACKGROUND_IMAGE_TEXT = "Could not save the background image!";
+
+     //153
+     public static int       ERROR_GUI_COULD_NOT_RESTORE_BACKGROUND_IMAGE = 151;
+     public static String    ERROR_GUI_COULD_NOT_RESTORE_BACKGROUND_IMAGE_DETAILS = "There was a problem trying to restore the background image of the canvas from the file!";
+     public static String    ERROR_GUI_COULD_NOT_RESTORE_BACKGROUND_IMAGE_TEXT = "Could not restore the background image!";
+
+     //154
+     public static int       ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_SAVING_TO_FILE = 152;
+     public static String    ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_SAVING_TO_FILE_DETAILS = "There was a problem trying to pack the canvas background image for saving to file!";
+     public static String    ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_SAVING_TO_FILE_TEXT = "Could not pack the background image for saving!";
+
+     //155
+     public static int       ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_DRAGGABLE_PICTURE_FOR_SAVING_TO_FILE = 153;
+     public static String    ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_DRAGGABLE_PICTURE_FOR_SAVING_TO_FILE_DETAILS = "There was a problem trying to pack the image of a draggable picture for saving to file!";
+     public static String    ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_DRAGGABLE_PICTURE_FOR_SAVING_TO_FILE_TEXT = "Could not pack the draggable picture image for saving!";
+
+     //156
+     public static int       ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_DRAGGABLE_SHAPE_FOR_SAVING_TO_FILE = 154;
+     public static String    ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_DRAGGABLE_SHAPE_FOR_SAVING_TO_FILE_DETAILS = "There was a problem trying to pack the background image of a draggable shape for saving to file!";
+     public static String    ERROR_THERE_WAS_A_PROBLEM_WHILE_PACKING_BACKGROUND_IMAGE_FOR_DRAGGABLE_SHAPE_FOR_SAVING_TO_FILE_TEXT = "Could not pack the draggable shape image for saving!";
+
+     //157
+     public static int       ERROR_GUI_COULD_NOT_CHANGE_TOOLTIPS_ACTIVATION_FOR_ALL_WINDOWS = 155;
+     public static String    ERROR_GUI_COULD_NOT_CHANGE_TOOLTIPS_ACTIVATION_FOR_ALL_WINDOWS_DETAILS = "There was a problem trying to turn the tool tips on or off for all windows!";
+     public static String    ERROR_GUI_COULD_NOT_CHANGE_TOOLTIPS_ACTIVATION_FOR_ALL_WINDOWS_TEXT = "Could not change the tool tips for all windows!";
+
+     //158
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_CONTROL_PANEL = 156;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CONTROL_PANEL_DETAILS = "There was a problem trying to initialize the control panel!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CONTROL_PANEL_TEXT = "Could not initialize the control panel!";
+
+     //159
+     public static int       ERROR_GUY_COULD_NOT_INITIAL_COMMANDS_WINDOW = 157;
+     public static String    ERROR_GUY_COULD_NOT_INITIAL_COMMANDS_WINDOW_DETAILS = "There was a problem trying to initialize the commands window!";
+     public static String    ERROR_GUY_COULD_NOT_INITIAL_COMMANDS_WINDOW_TEXT = "Could not initialize the commands window!";
+
+     //160
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_GRID_SETTINGS_WINDOW = 158;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_GRID_SETTINGS_WINDOW_DETAILS = "There was a problem trying to initialize the grid settings window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_GRID_SETTINGS_WINDOW_TEXT = "Could not initialize the grid settings window!";
+
+     //161
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_HINTS_WINDOW = 159;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_HINTS_WINDOW_DETAILS = "There was a problem trying to initialize the hints window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_HINTS_WINDOW_TEXT = "Could not initialize the hints window!";
+
+     //162
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_ACTION_SPECIFIED_WINDOW = 160;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_ACTION_SPECIFIED_WINDOW_DETAILS = "There was a problem trying to initialize the window where the action for the selected points is chosen!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_ACTION_SPECIFIED_WINDOW_TEXT = "Could not initialize the action window!";
+
+     //163
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THIS_POINT = 161;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THIS_POINT_DETAILS = "Press 'Yes' to delete this point. Press 'No' to keep it!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THIS_POINT_TEXT = "Are you sure you want to delete this point?";
+
+     //164
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_ALL_POINTS = 162;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_ALL_POINTS_DETAILS = "Press 'Yes' to remove all the points from the canvas. Press 'No' to keep them!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_ALL_POINTS_TEXT = "Are you sure you want to remove all points?";
+
+     //165
+     public static int       ERROR_GUI_COULD_NOT_DELETE_SELECTED_POINT = 163;
+     public static String    ERROR_GUI_COULD_NOT_DELETE_SELECTED_POINT_DETAILS = "There was a problem trying to delete the selected point!";
+     public static String    ERROR_GUI_COULD_NOT_DELETE_SELECTED_POINT_TEXT = "Could not delete the selected point!";
+
+     //166
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_LAST_POINT = 164;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_LAST_POINT_DETAILS = "There was a problem trying to remove the last point!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_LAST_POINT_TEXT = "Could not remove the last point!";
+
+     //167
+     public static int       ERROR_GUI_COULD_NOT_CLEAR_ALL_POINTS = 165;
+     public static String    ERROR_GUI_COULD_NOT_CLEAR_ALL_POINTS_DETAILS = "There was a problem trying to remove all the points from the canvas!";
+     public static String    ERROR_GUI_COULD_NOT_CLEAR_ALL_POINTS_TEXT = "Could not remove all points!";
+
+     //168
+     public static int       ERROR_GUI_COULD_NOT_MOVE_POINT = 166;
+     public static String    ERROR_GUI_COULD_NOT_MOVE_POINT_DETAILS = "There was a problem trying to move the point!";
+     public static String    ERROR_GUI_COULD_NOT_MOVE_POINT_TEXT = "Could not move the point!";
+
+     //169
+     public static int       ERROR_GUI_COULD_NOT_HIDE_POINTS = 167;
+     public static String    ERROR_GUI_COULD_NOT_HIDE_POINTS_DETAILS = "There was a problem trying to show or hide the points!";
+     public static String    ERROR_GUI_COULD_NOT_HIDE_POINTS_TEXT = "Could not show or hide the points!";
+
+     //170
+     public static int       ERROR_GUI_COULD_NOT_SET_COLOR_FOR_ALL_POINTS = 168;
+     public static String    ERROR_GUI_COULD_NOT_SET_COLOR_FOR_ALL_POINTS_DETAILS = "There was a problem trying to set the color of all the points!";
+     public static String    ERROR_GUI_COULD_NOT_SET_COLOR_FOR_ALL_POINTS_TEXT = "Could not set the color for all points!";
+
+     //171
+     /// <summary>
+     /// The callers pass this name as the id, so its two texts end in _DETAILS_DETAILS and
+     /// _DETAILS_TEXT.
+     /// </summary>
+     public static int       ERROR_GUI_COULD_NOT_EDIT_POINT_DETAILS = 169;
+     public static String    ERROR_GUI_COULD_NOT_EDIT_POINT_DETAILS_DETAILS = "There was a problem trying to edit the details of the point!";
+     public static String    ERROR_GUI_COULD_NOT_EDIT_POINT_DETAILS_TEXT = "Could not edit the point details!";
+
+     //172
+     public static int       ERROR_GUI_COULD_NOT_SHOW_WINDOW_FOR_SHAPE_CHANGE = 170;
+     public static String    ERROR_GUI_COULD_NOT_SHOW_WINDOW_FOR_SHAPE_CHANGE_DETAILS = "There was a problem trying to show the window that changes the shape of the point handles!";
+     public static String    ERROR_GUI_COULD_NOT_SHOW_WINDOW_FOR_SHAPE_CHANGE_TEXT = "Could not show the window for changing the shape!";
+
+     //173
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_DRAGGABLE_CONTROL_SHAPE_WINDOW = 171;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_DRAGGABLE_CONTROL_SHAPE_WINDOW_DETAILS = "There was a problem trying to initialize the window for the shape of the point handles!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_DRAGGABLE_CONTROL_SHAPE_WINDOW_TEXT = "Could not initialize the point handle shape window!";
+
+     //174
+     public static int       ERROR_GUI_COULD_NOT_SET_SELECTED_SHAPE_TO_ALL_DRAGGABLE_CONTROLS = 172;
+     public static String    ERROR_GUI_COULD_NOT_SET_SELECTED_SHAPE_TO_ALL_DRAGGABLE_CONTROLS_DETAILS = "There was a problem trying to give the selected shape to all the point handles!";
+     public static String    ERROR_GUI_COULD_NOT_SET_SELECTED_SHAPE_TO_ALL_DRAGGABLE_CONTROLS_TEXT = "Could not set the selected shape for all point handles!";
+
+     //175
+     public static int       ERROR_GUI_COULD_NOT_INITIAL_NEW_POINT_MODE_WINDOW = 173;
+     public static String    ERROR_GUI_COULD_NOT_INITIAL_NEW_POINT_MODE_WINDOW_DETAILS = "There was a problem trying to initialize the new point mode window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIAL_NEW_POINT_MODE_WINDOW_TEXT = "Could not initialize the new point mode window!";
+
+     //176
+     public static int       ERROR_GUI_COULD_NOT_SAVE_NEW_POINT_MODE_SETTINGS = 174;
+     public static String    ERROR_GUI_COULD_NOT_SAVE_NEW_POINT_MODE_SETTINGS_DETAILS = "There was a problem trying to save the new point mode settings!";
+     public static String    ERROR_GUI_COULD_NOT_SAVE_NEW_POINT_MODE_SETTINGS_TEXT = "Could not save the new point mode settings!";
+
+     //177
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_CLEAR_THE_POINT_GROUPS = 175;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_CLEAR_THE_POINT_GROUPS_DETAILS = "Press 'Yes' to remove this point from all its groups. Press 'No' to keep its groups!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_CLEAR_THE_POINT_GROUPS_TEXT = "Are you sure you want to clear the groups of this point?";
+
+     //178
+     public static int       ERROR_GUI_COULD_NOT_CHANGE_POINT_GROUPS_FOR_SELECTED_POINT = 176;
+     public static String    ERROR_GUI_COULD_NOT_CHANGE_POINT_GROUPS_FOR_SELECTED_POINT_DETAILS = "There was a problem trying to change the groups of the selected point!";
+     public static String    ERROR_GUI_COULD_NOT_CHANGE_POINT_GROUPS_FOR_SELECTED_POINT_TEXT = "Could not change the groups for the selected point!";
+
+     //179
+     public static int       ERROR_GUI_COULD_NOT_CLEAR_GROUPS_FOR_THIS_POINT = 177;
+     public static String    ERROR_GUI_COULD_NOT_CLEAR_GROUPS_FOR_THIS_POINT_DETAILS = "There was a problem trying to clear the groups of this point!";
+     public static String    ERROR_GUI_COULD_NOT_CLEAR_GROUPS_FOR_THIS_POINT_TEXT = "Could not clear the groups for this point!";
+
+     //180
+     public static int       ERROR_GUI_COULD_NOT_CLEAR_ALL_POINT_GROUPS = 178;
+     public static String    ERROR_GUI_COULD_NOT_CLEAR_ALL_POINT_GROUPS_DETAILS = "There was a problem trying to clear the groups of all the points!";
+     public static String    ERROR_GUI_COULD_NOT_CLEAR_ALL_POINT_GROUPS_TEXT = "Could not clear all point groups!";
+
+     //181
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_POINT_GROUP_WINDOW = 179;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_POINT_GROUP_WINDOW_DETAILS = "There was a problem trying to initialize the point groups window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_POINT_GROUP_WINDOW_TEXT = "Could not initialize the point groups window!";
+
+     //182
+     public static int       ERROR_GUI_COULD_NOT_ADD_NEW_GROUP = 180;
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_GROUP_DETAILS = "There was a problem trying to add the new group!";
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_GROUP_TEXT = "Could not add the new group!";
+
+     //183
+     public static int       ERROR_GUI_GROUP_NAME_ALREADY_EXISTS = 181;
+     public static String    ERROR_GUI_GROUP_NAME_ALREADY_EXISTS_DETAILS = "A group with this name already exists. Please provide another group name!";
+     public static String    ERROR_GUI_GROUP_NAME_ALREADY_EXISTS_TEXT = "The group name already exists!";
+
+     //184
+     public static int       ERROR_GUI_COULD_NOT_CLEAR_SELECTION = 182;
+     public static String    ERROR_GUI_COULD_NOT_CLEAR_SELECTION_DETAILS = "There was a problem trying to clear the selection!";
+     public static String    ERROR_GUI_COULD_NOT_CLEAR_SELECTION_TEXT = "Could not clear the selection!";
+
+     //185
+     public static int       ERROR_GUI_SELECTED_MANY_POINTS_USE_FOLLOWING_WINDOW_TO_ADD_NEW_GROUPS = 183;
+     public static String    ERROR_GUI_SELECTED_MANY_POINTS_USE_FOLLOWING_WINDOW_TO_ADD_NEW_GROUPS_DETAILS = "Several points are selected. Use the next window to choose the group(s) the selected points will be added to.";
+     public static String    ERROR_GUI_SELECTED_MANY_POINTS_USE_FOLLOWING_WINDOW_TO_ADD_NEW_GROUPS_TEXT = "Use the next window to add the selected points to group(s)!";
+
+     //186
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_MOVEMENT_CONTROLLER = 184;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_MOVEMENT_CONTROLLER_DETAILS = "There was a problem trying to initialize the point controller window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_MOVEMENT_CONTROLLER_TEXT = "Could not initialize the point controller!";
+
+     //187
+     public static int       ERROR_GUI_COULD_NOT_HANDLE_POINT_CONTROLLER_OPERATION = 185;
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_POINT_CONTROLLER_OPERATION_DETAILS = "There was a problem trying to pass the instruction to the point controller!";
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_POINT_CONTROLLER_OPERATION_TEXT = "Could not handle the point controller operation!";
+
+     //188
+     public static int       ERROR_GUI_COULD_NOT_SHOW_HIDE_POINT_CONTROLLER = 186;
+     public static String    ERROR_GUI_COULD_NOT_SHOW_HIDE_POINT_CONTROLLER_DETAILS = "There was a problem trying to show or hide the point controller!";
+     public static String    ERROR_GUI_COULD_NOT_SHOW_HIDE_POINT_CONTROLLER_TEXT = "Could not show or hide the point controller!";
+
+     //189
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_MEASUREMENTS_WINDOW = 187;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_MEASUREMENTS_WINDOW_DETAILS = "There was a problem trying to initialize the measurements window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_MEASUREMENTS_WINDOW_TEXT = "Could not initialize the measurements window!";
+
+     //190
+     public static int       ERROR_GUI_COULD_NOT_POPULATE_MEASUREMENT_LIST_WITH_POINTS = 188;
+     public static String    ERROR_GUI_COULD_NOT_POPULATE_MEASUREMENT_LIST_WITH_POINTS_DETAILS = "There was a problem trying to fill the measurements list with the points!";
+     public static String    ERROR_GUI_COULD_NOT_POPULATE_MEASUREMENT_LIST_WITH_POINTS_TEXT = "Could not fill the measurements list!";
+
+     //191
+     public static int       ERROR_GUI_COULD_NOT_HANDLE_SELECTION_CHANGE = 189;
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_SELECTION_CHANGE_DETAILS = "There was a problem trying to handle the change of the selected line!";
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_SELECTION_CHANGE_TEXT = "Could not handle the selection change!";
+
+     //192
+     public static int       ERROR_GUI_COULD_NOT_UPDATE_NAME_FOR_POINT = 190;
+     public static String    ERROR_GUI_COULD_NOT_UPDATE_NAME_FOR_POINT_DETAILS = "There was a problem trying to update the name of the point!";
+     public static String    ERROR_GUI_COULD_NOT_UPDATE_NAME_FOR_POINT_TEXT = "Could not update the point name!";
+
+     //193
+     public static int       ERROR_GUI_COULD_NOT_ADD_THE_SPECIFIED_ITEMS_TO_THE_COMPARE_POOL = 191;
+     public static String    ERROR_GUI_COULD_NOT_ADD_THE_SPECIFIED_ITEMS_TO_THE_COMPARE_POOL_DETAILS = "There was a problem trying to add the lines to the compare list!";
+     public static String    ERROR_GUI_COULD_NOT_ADD_THE_SPECIFIED_ITEMS_TO_THE_COMPARE_POOL_TEXT = "Could not add the lines to the compare list!";
+
+     //194
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_THE_SELECTED_LINES_FROM_THIS_WINDOW = 192;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_THE_SELECTED_LINES_FROM_THIS_WINDOW_DETAILS = "Press 'Yes' to remove the selected lines from this window. Press 'No' to keep them!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_THE_SELECTED_LINES_FROM_THIS_WINDOW_TEXT = "Are you sure you want to remove the selected lines from this window?";
+
+     //195
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_SELECTED_MEASUREMENT_LINE = 193;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_SELECTED_MEASUREMENT_LINE_DETAILS = "There was a problem trying to remove the selected line!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_SELECTED_MEASUREMENT_LINE_TEXT = "Could not remove the selected line!";
+
+     //196
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_ALL_COMPARISON_LINES = 194;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_ALL_COMPARISON_LINES_DETAILS = "There was a problem trying to remove all the lines from the compare list!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_ALL_COMPARISON_LINES_TEXT = "Could not remove all comparison lines!";
+
+     //197
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_MEASUREMENTS_WINDOW_FOR_SIMPLE_INTEFACE = 195;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_MEASUREMENTS_WINDOW_FOR_SIMPLE_INTEFACE_DETAILS = "There was a problem trying to initialize the measurements window of the simple interface!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_MEASUREMENTS_WINDOW_FOR_SIMPLE_INTEFACE_TEXT = "Could not initialize the simple interface measurements window!";
+
+     //198
+     public static int       ERROR_GUI_COULD_NOT_ADD_POINT_TO_SIMPLE_INTERFACE_MEASUREMENTS_WINDOW = 196;
+     public static String    ERROR_GUI_COULD_NOT_ADD_POINT_TO_SIMPLE_INTERFACE_MEASUREMENTS_WINDOW_DETAILS = "There was a problem trying to add the point to the simple interface measurements window!";
+     public static String    ERROR_GUI_COULD_NOT_ADD_POINT_TO_SIMPLE_INTERFACE_MEASUREMENTS_WINDOW_TEXT = "Could not add the point to the measurements window!";
+
+     //199
+     public static int       ERROR_GUI_COULD_NOT_ADD_ALL_POINTS_TO_THE_MEASUREMENTS_WINDOWS_SI = 197;
+     public static String    ERROR_GUI_COULD_NOT_ADD_ALL_POINTS_TO_THE_MEASUREMENTS_WINDOWS_SI_DETAILS = "There was a problem trying to add all the points to the simple interface measurements window!";
+     public static String    ERROR_GUI_COULD_NOT_ADD_ALL_POINTS_TO_THE_MEASUREMENTS_WINDOWS_SI_TEXT = "Could not add all points to the measurements window!";
+
+     //200
+     public static int       ERROR_GUI_AT_LEAST_ONE_AVAILABLE_POINT_IS_ALREADY_USED_IN_GRID_VIEW_MEASUREMENTSWINDOW_SI = 198;
+     public static String    ERROR_GUI_AT_LEAST_ONE_AVAILABLE_POINT_IS_ALREADY_USED_IN_GRID_VIEW_MEASUREMENTSWINDOW_SI_DETAILS = "At least one of the selected points is used by a line in the measurements list. Remove those lines first, then remove the point.";
+     public static String    ERROR_GUI_AT_LEAST_ONE_AVAILABLE_POINT_IS_ALREADY_USED_IN_GRID_VIEW_MEASUREMENTSWINDOW_SI_TEXT = "At least one point is already used in the measurements list!";
+
+     //201
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_SELECTED_AVAILABLE_POINT_FROM_MEASUREMENTS_WINDOW_SI = 199;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_SELECTED_AVAILABLE_POINT_FROM_MEASUREMENTS_WINDOW_SI_DETAILS = "There was a problem trying to remove the selected point from the measurements window!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_SELECTED_AVAILABLE_POINT_FROM_MEASUREMENTS_WINDOW_SI_TEXT = "Could not remove the selected point!";
+
+     //202
+     public static int       ERROR_GUI_PLEASE_SELECT_AT_LEAST_TWO_LINES_WHICH_TO_COMPARE_SI = 200;
+     public static String    ERROR_GUI_PLEASE_SELECT_AT_LEAST_TWO_LINES_WHICH_TO_COMPARE_SI_DETAILS = "Comparing needs at least two lines. Please select at least two lines in the measurements list!";
+     public static String    ERROR_GUI_PLEASE_SELECT_AT_LEAST_TWO_LINES_WHICH_TO_COMPARE_SI_TEXT = "Please select at least two lines to compare!";
+
+     //203
+     public static int       ERROR_GUI_COULD_NOT_COMPARE_LINES = 201;
+     public static String    ERROR_GUI_COULD_NOT_COMPARE_LINES_DETAILS = "There was a problem trying to compare the selected lines!";
+     public static String    ERROR_GUI_COULD_NOT_COMPARE_LINES_TEXT = "Could not compare the lines!";
+
+     //204
+     public static int       ERROR_GUI_COULD_NOT_SET_NEW_CUSTOM_UNIT_BECAUSE_THERE_IS_NO_BASE_INFORMATION_FOR_THIS_UNIT = 202;
+     public static String    ERROR_GUI_COULD_NOT_SET_NEW_CUSTOM_UNIT_BECAUSE_THERE_IS_NO_BASE_INFORMATION_FOR_THIS_UNIT_DETAILS = "The selected unit has no calibration information, so it cannot be used. Please calibrate the unit again!";
+     public static String    ERROR_GUI_COULD_NOT_SET_NEW_CUSTOM_UNIT_BECAUSE_THERE_IS_NO_BASE_INFORMATION_FOR_THIS_UNIT_TEXT = "Could not set the custom unit: it has no calibration information!";
+
+     //205
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_LIVE_CALIBRATION = 203;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_LIVE_CALIBRATION_DETAILS = "There was a problem trying to start the live calibration!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_LIVE_CALIBRATION_TEXT = "Could not start the live calibration!";
+
+     //206
+     public static int       ERROR_GUI_PLEASE_ENSURE_THAT_THERE_ARE_AT_LEAST_TWO_LIVE_CALIBRATION_POINTS = 204;
+     public static String    ERROR_GUI_PLEASE_ENSURE_THAT_THERE_ARE_AT_LEAST_TWO_LIVE_CALIBRATION_POINTS_DETAILS = "A new measurement unit is made from the distance between two live calibration points. Please make sure there are at least two of them on the canvas!";
+     public static String    ERROR_GUI_PLEASE_ENSURE_THAT_THERE_ARE_AT_LEAST_TWO_LIVE_CALIBRATION_POINTS_TEXT = "Please make sure there are at least two live calibration points!";
+
+     //207
+     public static int       ERROR_GUI_COULD_NOT_ADD_NEW_MEASUREMENT_UNIT_BASED_ON_LIVE_CALIBRATION = 205;
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_MEASUREMENT_UNIT_BASED_ON_LIVE_CALIBRATION_DETAILS = "There was a problem trying to add a new measurement unit from the live calibration!";
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_MEASUREMENT_UNIT_BASED_ON_LIVE_CALIBRATION_TEXT = "Could not add the new measurement unit!";
+
+     //208
+     public static int       ERROR_GUI_COULD_NOT_DELETE_LIVE_CALIBRATION_POINTS = 206;
+     public static String    ERROR_GUI_COULD_NOT_DELETE_LIVE_CALIBRATION_POINTS_DETAILS = "There was a problem trying to delete the live calibration points!";
+     public static String    ERROR_GUI_COULD_NOT_DELETE_LIVE_CALIBRATION_POINTS_TEXT = "Could not delete the live calibration points!";
+
+     //209
+     public static int       ERROR_GUI_COULD_NOT_ADD_NEW_PERIMETER_SEQUENCE = 207;
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_PERIMETER_SEQUENCE_DETAILS = "There was a problem trying to add the perimeter sequence to the list!";
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_PERIMETER_SEQUENCE_TEXT = "Could not add the perimeter sequence!";
+
+     //210
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_PERIMETER_SEQUENCE_FROM_LIST = 208;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_PERIMETER_SEQUENCE_FROM_LIST_DETAILS = "There was a problem trying to remove the perimeter sequence from the list!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_PERIMETER_SEQUENCE_FROM_LIST_TEXT = "Could not remove the perimeter sequence!";
+
+     //211
+     public static int       ERROR_GUI_COULD_NOT_LOAD_GIF_IMAGE = 209;
+     public static String    ERROR_GUI_COULD_NOT_LOAD_GIF_IMAGE_DETAILS = "There was a problem trying to load the image!";
+     public static String    ERROR_GUI_COULD_NOT_LOAD_GIF_IMAGE_TEXT = "Could not load the image!";
+
+     //212
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THIS_PICTURE_CONTAINER = 210;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THIS_PICTURE_CONTAINER_DETAILS = "Press 'Yes' to delete this picture container. Press 'No' to keep it!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THIS_PICTURE_CONTAINER_TEXT = "Are you sure you want to delete this picture container?";
+
+     //213
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_DRAGGABLE_PICTURE = 211;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_DRAGGABLE_PICTURE_DETAILS = "There was a problem trying to remove the picture container!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_DRAGGABLE_PICTURE_TEXT = "Could not remove the picture container!";
+
+     //214
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_DRAGGABLE_PICTURES = 212;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_DRAGGABLE_PICTURES_DETAILS = "There was a problem trying to remove all the picture containers!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_DRAGGABLE_PICTURES_TEXT = "Could not remove all picture containers!";
+
+     //215
+     public static int       ERROR_GUI_COULD_NOT_SET_THIS_IMAGE_AS_THE_BACKGROUND_IMAGE = 213;
+     public static String    ERROR_GUI_COULD_NOT_SET_THIS_IMAGE_AS_THE_BACKGROUND_IMAGE_DETAILS = "There was a problem trying to set this image as the background image of the canvas!";
+     public static String    ERROR_GUI_COULD_NOT_SET_THIS_IMAGE_AS_THE_BACKGROUND_IMAGE_TEXT = "Could not set the image as the background image!";
+
+     //216
+     public static int       ERROR_GUI_COULD_NOT_SET_GET_IMAGE_FOR_FILTERING_PURPOSE = 214;
+     public static String    ERROR_GUI_COULD_NOT_SET_GET_IMAGE_FOR_FILTERING_PURPOSE_DETAILS = "There was a problem trying to get the image for filtering!";
+     public static String    ERROR_GUI_COULD_NOT_SET_GET_IMAGE_FOR_FILTERING_PURPOSE_TEXT = "Could not get the image for filtering!";
+
+     //217
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_WORK_FLOW_WINDOW = 215;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_WORK_FLOW_WINDOW_DETAILS = "There was a problem trying to initialize the workflow window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_WORK_FLOW_WINDOW_TEXT = "Could not initialize the workflow window!";
+
+     //218
+     public static int       ERROR_GUI_COULD_NOT_HANDLE_WORKFLOW_MANAGEMENT_WINDOW = 216;
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_WORKFLOW_MANAGEMENT_WINDOW_DETAILS = "There was a problem trying to open the workflow management window!";
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_WORKFLOW_MANAGEMENT_WINDOW_TEXT = "Could not open the workflow management window!";
+
+     //219
+     public static int       ERROR_GUI_COULD_NOT_ADD_NEW_WORKFLOW_TO_LIST = 217;
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_WORKFLOW_TO_LIST_DETAILS = "There was a problem trying to add the new workflow to the list!";
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_WORKFLOW_TO_LIST_TEXT = "Could not add the new workflow!";
+
+     //220
+     public static int       ERROR_GUI_PLEASE_SELECT_ONE_WORKFLOW_TO_EDIT = 218;
+     public static String    ERROR_GUI_PLEASE_SELECT_ONE_WORKFLOW_TO_EDIT_DETAILS = "Please select exactly one workflow in the list to edit it!";
+     public static String    ERROR_GUI_PLEASE_SELECT_ONE_WORKFLOW_TO_EDIT_TEXT = "Please select one workflow to edit!";
+
+     //221
+     public static int       ERROR_GUI_COULD_NOT_EDIT_SELECTED_WORKFLOW = 219;
+     public static String    ERROR_GUI_COULD_NOT_EDIT_SELECTED_WORKFLOW_DETAILS = "There was a problem trying to edit the selected workflow!";
+     public static String    ERROR_GUI_COULD_NOT_EDIT_SELECTED_WORKFLOW_TEXT = "Could not edit the selected workflow!";
+
+     //222
+     public static int       ERROR_GUI_COULD_NOT_HANDLE_CLICKED_WORKFLOW = 220;
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_CLICKED_WORKFLOW_DETAILS = "There was a problem trying to handle the clicked workflow!";
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_CLICKED_WORKFLOW_TEXT = "Could not handle the clicked workflow!";
+
+     //223
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THE_SELECTED_WORKFLOW_OBJECTS = 221;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THE_SELECTED_WORKFLOW_OBJECTS_DETAILS = "Press 'Yes' to delete the selected workflows and their files. Press 'No' to keep them!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_DELETE_THE_SELECTED_WORKFLOW_OBJECTS_TEXT = "Are you sure you want to delete the selected workflows?";
+
+     //224
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_WORKFLOW_OBJECT = 222;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_WORKFLOW_OBJECT_DETAILS = "There was a problem trying to remove the workflow!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_WORKFLOW_OBJECT_TEXT = "Could not remove the workflow!";
+
+     //225
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_WORKFLOW_OBJECT_BECAUSE_COULD_NOT_DELETE_FILE = 223;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_WORKFLOW_OBJECT_BECAUSE_COULD_NOT_DELETE_FILE_DETAILS = "The workflow could not be removed because its file could not be deleted!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_WORKFLOW_OBJECT_BECAUSE_COULD_NOT_DELETE_FILE_TEXT = "Could not delete the workflow file!";
+
+     //226
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_WORFLOW_DEFINITION_FORM = 224;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_WORFLOW_DEFINITION_FORM_DETAILS = "There was a problem trying to initialize the window where workflows are defined!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_WORFLOW_DEFINITION_FORM_TEXT = "Could not initialize the workflow definition window!";
+
+     //227
+     public static int       ERROR_GUI_PLEASE_ENTER_A_VALID_STEP_NAME_FOR_THE_WORKFLOW_ITEM = 225;
+     public static String    ERROR_GUI_PLEASE_ENTER_A_VALID_STEP_NAME_FOR_THE_WORKFLOW_ITEM_DETAILS = "Every workflow step needs a name. Please enter a name for the step!";
+     public static String    ERROR_GUI_PLEASE_ENTER_A_VALID_STEP_NAME_FOR_THE_WORKFLOW_ITEM_TEXT = "Please enter a valid step name!";
+
+     //228
+     public static int       ERROR_GUI_COULD_NOT_ADD_NEW_ACTION_FOR_THE_CURRENT_WORKFLOW = 226;
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_ACTION_FOR_THE_CURRENT_WORKFLOW_DETAILS = "There was a problem trying to add the new step to the workflow!";
+     public static String    ERROR_GUI_COULD_NOT_ADD_NEW_ACTION_FOR_THE_CURRENT_WORKFLOW_TEXT = "Could not add the new step to the workflow!";
+
+     //229
+     public static int       ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_THE_SELECTED_WORKFLOW_ITEMS = 227;
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_THE_SELECTED_WORKFLOW_ITEMS_DETAILS = "Press 'Yes' to remove the selected steps from the workflow. Press 'No' to keep them!";
+     public static String    ERROR_GUI_ARE_YOU_SURE_YOU_WANT_TO_REMOVE_THE_SELECTED_WORKFLOW_ITEMS_TEXT = "Are you sure you want to remove the selected steps?";
+
+     //230
+     public static int       ERROR_GUI_COULD_NOT_REMOVE_SELECTED_WORKFLOW_ITEMS = 228;
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_SELECTED_WORKFLOW_ITEMS_DETAILS = "There was a problem trying to remove the selected steps!";
+     public static String    ERROR_GUI_COULD_NOT_REMOVE_SELECTED_WORKFLOW_ITEMS_TEXT = "Could not remove the selected steps!";
+
+     //231
+     public static int       ERROR_GUI_COULD_NOT_MOVE_TOP_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST = 229;
+     public static String    ERROR_GUI_COULD_NOT_MOVE_TOP_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST_DETAILS = "There was a problem trying to move the selected steps to the top of the list!";
+     public static String    ERROR_GUI_COULD_NOT_MOVE_TOP_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST_TEXT = "Could not move the selected steps to the top!";
+
+     //232
+     public static int       ERROR_GUI_COULD_NOT_MOVE_UP_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST = 230;
+     public static String    ERROR_GUI_COULD_NOT_MOVE_UP_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST_DETAILS = "There was a problem trying to move the selected steps up!";
+     public static String    ERROR_GUI_COULD_NOT_MOVE_UP_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST_TEXT = "Could not move the selected steps up!";
+
+     //233
+     public static int       ERROR_GUI_COULD_NOT_MOVE_DOWN_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST = 231;
+     public static String    ERROR_GUI_COULD_NOT_MOVE_DOWN_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST_DETAILS = "There was a problem trying to move the selected steps down!";
+     public static String    ERROR_GUI_COULD_NOT_MOVE_DOWN_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST_TEXT = "Could not move the selected steps down!";
+
+     //234
+     public static int       ERROR_GUI_COULD_NOT_MOVE_BOTTOM_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST = 232;
+     public static String    ERROR_GUI_COULD_NOT_MOVE_BOTTOM_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST_DETAILS = "There was a problem trying to move the selected steps to the bottom of the list!";
+     public static String    ERROR_GUI_COULD_NOT_MOVE_BOTTOM_SELECTED_ITEMS_FILTER_IN_FILTER_GROUP_LIST_TEXT = "Could not move the selected steps to the bottom!";
+
+     //235
+     public static int       ERROR_GUI_COULD_NOT_CREATE_XML_DOCUMENT_FOR_WORKFLOW = 233;
+     public static String    ERROR_GUI_COULD_NOT_CREATE_XML_DOCUMENT_FOR_WORKFLOW_DETAILS = "There was a problem trying to build the XML document for the workflow!";
+     public static String    ERROR_GUI_COULD_NOT_CREATE_XML_DOCUMENT_FOR_WORKFLOW_TEXT = "Could not create the XML document for the workflow!";
+
+     //236
+     public static int       ERROR_GUI_COULD_NOT_READ_WORKFLOW_OBJECT_FROM_WORKFLOW_FILE = 234;
+     public static String    ERROR_GUI_COULD_NOT_READ_WORKFLOW_OBJECT_FROM_WORKFLOW_FILE_DETAILS = "There was a problem trying to read the workflow from the workflow file!";
+     public static String    ERROR_GUI_COULD_NOT_READ_WORKFLOW_OBJECT_FROM_WORKFLOW_FILE_TEXT = "Could not read the workflow from file!";
+
+     //237
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_START_WORKFLOW_WINDOW = 235;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_START_WORKFLOW_WINDOW_DETAILS = "There was a problem trying to initialize the window where a workflow is started!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_START_WORKFLOW_WINDOW_TEXT = "Could not initialize the start workflow window!";
+
+     //238
+     public static int       ERROR_GUI_THERE_ARE_NO_WORKFLOW_ITEMS_SELECTED = 236;
+     public static String    ERROR_GUI_THERE_ARE_NO_WORKFLOW_ITEMS_SELECTED_DETAILS = "No workflow is selected. Please select the workflow to start!";
+     public static String    ERROR_GUI_THERE_ARE_NO_WORKFLOW_ITEMS_SELECTED_TEXT = "There is no workflow selected!";
+
+     //239
+     public static int       ERROR_GUI_PLEASE_SELECT_ONLY_ONE_WORKFLOW = 237;
+     public static String    ERROR_GUI_PLEASE_SELECT_ONLY_ONE_WORKFLOW_DETAILS = "Only one workflow can run at a time. Please select only one workflow!";
+     public static String    ERROR_GUI_PLEASE_SELECT_ONLY_ONE_WORKFLOW_TEXT = "Please select only one workflow!";
+
+     //240
+     public static int       ERROR_GUI_COULD_NOT_HANDLE_WORKFLOW_SELECTION = 238;
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_WORKFLOW_SELECTION_DETAILS = "There was a problem trying to handle the selected workflow!";
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_WORKFLOW_SELECTION_TEXT = "Could not handle the workflow selection!";
+
+     //241
+     public static int       ERROR_GUI_COULD_NOT_HANDLE_STARTING_A_NEW_WORKFLOW = 239;
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_STARTING_A_NEW_WORKFLOW_DETAILS = "There was a problem trying to start the workflow!";
+     public static String    ERROR_GUI_COULD_NOT_HANDLE_STARTING_A_NEW_WORKFLOW_TEXT = "Could not start the workflow!";
+
+     //242
+     public static int       ERROR_GUI_THERE_IS_NO_WORKFLOW_SELECTED = 240;
+     public static String    ERROR_GUI_THERE_IS_NO_WORKFLOW_SELECTED_DETAILS = "No workflow is running at the moment. Start a workflow first!";
+     public static String    ERROR_GUI_THERE_IS_NO_WORKFLOW_SELECTED_TEXT = "There is no workflow selected!";
+
+     //243
+     public static int       ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_PAUSE_THE_CURRENT_WORKFLOW = 241;
+     public static String    ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_PAUSE_THE_CURRENT_WORKFLOW_DETAILS = "There was a problem trying to pause the current workflow!";
+     public static String    ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_PAUSE_THE_CURRENT_WORKFLOW_TEXT = "Could not pause the current workflow!";
+
+     //244
+     public static int       ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_STOP_THE_CURRENT_WORKFLOW = 242;
+     public static String    ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_STOP_THE_CURRENT_WORKFLOW_DETAILS = "There was a problem trying to stop the current workflow!";
+     public static String    ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_STOP_THE_CURRENT_WORKFLOW_TEXT = "Could not stop the current workflow!";
+
+     //245
+     public static int       ERROR_GUI_WORKFLOW_ENDED = 243;
+     public static String    ERROR_GUI_WORKFLOW_ENDED_DETAILS = "The last step of the workflow has been reached. The workflow has ended.";
+     public static String    ERROR_GUI_WORKFLOW_ENDED_TEXT = "The workflow has ended!";
+
+     //246
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_NEW_CANVAS_WINDOW = 244;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_NEW_CANVAS_WINDOW_DETAILS = "There was a problem trying to initialize the new canvas window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_NEW_CANVAS_WINDOW_TEXT = "Could not initialize the new canvas window!";
+
+     //247
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_POINT_VIEW_SETTINGS_WINDOW = 245;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_POINT_VIEW_SETTINGS_WINDOW_DETAILS = "There was a problem trying to initialize the point representation window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_POINT_VIEW_SETTINGS_WINDOW_TEXT = "Could not initialize the point representation window!";
+
+     //248
+     public static int       ERROR_GUI_COULD_NOT_SAVE_POINT_VIEW_SETTINGS = 246;
+     public static String    ERROR_GUI_COULD_NOT_SAVE_POINT_VIEW_SETTINGS_DETAILS = "There was a problem trying to save the point representation template!";
+     public static String    ERROR_GUI_COULD_NOT_SAVE_POINT_VIEW_SETTINGS_TEXT = "Could not save the point representation template!";
+
+     //249
+     public static int       ERROR_GUI_COULD_NOT_INITIALIZE_CALIBRATE_UNITS_WINDOW = 247;
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CALIBRATE_UNITS_WINDOW_DETAILS = "There was a problem trying to initialize the measurement units window!";
+     public static String    ERROR_GUI_COULD_NOT_INITIALIZE_CALIBRATE_UNITS_WINDOW_TEXT = "Could not initialize the measurement units window!";
+
+     //250
+     public static int       ERROR_GUI_COULD_NOT_SAVE_CALIBRATED_UNITS = 248;
+     public static String    ERROR_GUI_COULD_NOT_SAVE_CALIBRATED_UNITS_DETAILS = "There was a problem trying to save the measurement units!";
+     public static String    ERROR_GUI_COULD_NOT_SAVE_CALIBRATED_UNITS_TEXT = "Could not save the measurement units!";
+
+     #endregion
+
      #region ENUM TYPE CONSTANTS
+
+    /// <summary>
+    /// What to do with the points a region drag has selected. The action window returns the short
+    /// names (EXPORT, MODIFY, REMOVE, ADD_TO_GROUP, EXIT, NONE) and the canvas tests the long ones,
+    /// so each short name is the same value as its long name. NONE and generic are the same value
+    /// as ACTION_NOT_DEFINED: with it the canvas asks through the action window. REGION is preset
+    /// when the point controller's "Select Points" starts a region drag; it is the same value as
+    /// CONTROL_SELECTED_POINTS_WITH_POINT_CONTROLLER, so the points in the region are put under
+    /// the controller. EXIT (the window's Close button) matches no action.
+    /// </summary>
+    public enum ACTION_SPECIFIER
+    {
+      ACTION_NOT_DEFINED, NONE = ACTION_NOT_DEFINED, generic = ACTION_NOT_DEFINED,
+      EXPORT_SELECTED_POINTS_TO_AN_EXCEL_FILE, EXPORT = EXPORT_SELECTED_POINTS_TO_AN_EXCEL_FILE,
+      DELETE_SELECTED_POINTS, REMOVE = DELETE_SELECTED_POINTS,
+      CONTROL_SELECTED_POINTS_WITH_POINT_CONTROLLER, MODIFY = CONTROL_SELECTED_POINTS_WITH_POINT_CONTROLLER, REGION = CONTROL_SELECTED_POINTS_WITH_POINT_CONTROLLER,
+      ADD_POINTS_TO_EXISTING_GROUP_S, ADD_TO_GROUP = ADD_POINTS_TO_EXISTING_GROUP_S,
+      EXIT
+    }
 
      /// <summary>
      /// Helps identify what color changes are to be made. Background color or text color
@@ -1178,8 +1913,39 @@ namespace GarmeDor.AppObjectGeneral
        /// Selects whether a colour change applies to text or to the background. TEXT is the default
        /// value (0).
        /// </summary>
-       TEXT, BACKGROUND
+       TEXT, BACKGROUND,
+       // The names the shape windows use for the same two choices.
+       CHANGE_SHAPE_TEXT_COLOR = TEXT, CHANGE_SHAPE_BACKGROUND_COLOR = BACKGROUND
      }
+
+    /// <summary>
+    /// Result of the canvas import source window. CanvasStorageBank is the same value as
+    /// CHOOSE_CANVAS_IMPORT_SOURCE_LOAD_FROM_DEFAULT_FOLDER: the file dialog then starts in the
+    /// canvas storage folder.
+    /// </summary>
+    public enum CHOOSE_CANVAS_IMPORT_SOURCE
+    {
+      CHOOSE_CANVAS_IMPORT_SOURCE_STATUS_UNDEFINED,
+      CHOOSE_CANVAS_IMPORT_SOURCE_LOAD_FROM_DEFAULT_FOLDER, CanvasStorageBank = CHOOSE_CANVAS_IMPORT_SOURCE_LOAD_FROM_DEFAULT_FOLDER,
+      CHOOSE_CANVAS_IMPORT_SOURCE_LOAD_FROM_ANY_FOLDER
+    }
+
+    /// <summary>
+    /// The canvas interface: simple (basic features, vertical layout) or complex (most options).
+    /// Every name on a line is the same value. The value is saved with ToString() as
+    /// CANVAS.SIMPLE_COMPLEX_INTERFACE, and the reader accepts only SIMPLE_INTERFACE and
+    /// COMPLEX_INTERFACE. Under Mono, ToString() finds the name by a binary search over the
+    /// declared names, which are not re-sorted when the values are in ascending order, so the names
+    /// on each line stand in the order that makes it return those two. NONE (0) means no choice
+    /// was read; ASK_ME is the "let me choose" start-up preference.
+    /// </summary>
+    public enum CHOOSE_USER_INTERFACE
+    {
+      NONE = 0,
+      ASK_ME = 1,
+      SIMPLE = 2, INDEX_EASY_INTERFACE = 2, BASIC_FEATURES_ONLY_VERTICAL = 2, SI_UNITS = 2, SIMPLE_INTERFACE = 2,
+      ADVANCED = 3, ADVANCED_INTERFACE = 3, COMPLEX_INTERFACE = 3, MOST_OPTIONS = 3, REGULAR_PROGRAM_INTERFACE = 3, STANDARD_UNITS = 3
+    }
 
      /// <summary>
      /// Helps define the state of the visible cover/screen coverage (None, Top, Bottom, Left, Right)
@@ -1259,25 +2025,100 @@ namespace GarmeDor.AppObjectGeneral
     }
 
     /// <summary>
+    /// The axes a point or ruler marker may be dragged along. Every name on a line is the same
+    /// value. A point's setting is saved with ToString() and read back as NONE, LEFT, TOP or
+    /// TOP_AND_LEFT, so those are the names ToString() returns (see CHOOSE_USER_INTERFACE for
+    /// why the order on each line matters). LEFT moves left and right only, TOP up and down only.
+    /// </summary>
+    public enum MOVES_TOP_LEFT
+    {
+      NONE = 0,
+      LEFT = 1, MOVES_LEFT = 1, LEFTANDRIGHT = 1,
+      TOP = 2, MOVES_TOP = 2, TOPANDBOTTOM = 2,
+      TOP_AND_LEFT = 3, MOVES_TOP_LEFT = 3, BOTH = 3
+    }
+
+    /// <summary>
+    /// Requests the point controller thread passes to the canvas. The standard mode means nothing
+    /// is pending. PERIMETER starts a region drag; WAITING_FOR_POINTS_SELECTION (the controller's
+    /// "Select Points" button) is the same value. The canvas moves the points for the CONTROLLER_*
+    /// names as follows: RIGHT up, LEFT down, UP left, DOWN right, DIAG_LT up-right, DIAG_LB
+    /// up-left, DIAG_RT down-right, DIAG_RB down-left. Each compass name of the controller buttons
+    /// is the same value as the CONTROLLER_* name that moves the points that way on the screen.
+    /// </summary>
+    public enum POINT_MOVEMENT_MODE
+    {
+      POINT_MOVEMENT_MODE_STANDARD_MOVE_SINGLE_PIXEL,
+      CONTROLLER_ARROWS,
+      PERIMETER, WAITING_FOR_POINTS_SELECTION = PERIMETER,
+      CONTROLLER_RIGHT, NORTH = CONTROLLER_RIGHT,
+      CONTROLLER_LEFT, SOUTH = CONTROLLER_LEFT,
+      CONTROLLER_UP, WEST = CONTROLLER_UP,
+      CONTROLLER_DOWN, EAST = CONTROLLER_DOWN,
+      CONTROLLER_DIAG_LT, NORTH_EAST = CONTROLLER_DIAG_LT,
+      CONTROLLER_DIAG_LB, NORTH_WEST = CONTROLLER_DIAG_LB,
+      CONTROLLER_DIAG_RT, SOUTH_EAST = CONTROLLER_DIAG_RT,
+      CONTROLLER_DIAG_RB, SOUTH_WEST = CONTROLLER_DIAG_RB
+    }
+
+    /// <summary>
+    /// Where the point controller window was opened from: the menu toggles it, the other two show
+    /// it.
+    /// </summary>
+    public enum POINTS_CONTROLLER_START_CALL_LOCATION
+    {
+      CANVAS_BUTTON, TOOLSTRIP_MENU, FROM_LEFT_SIDE_MENU
+    }
+
+    /// <summary>
+    /// Unit for distances on the canvas. The canvas passes (int) of a unit as the index of its unit
+    /// menus, so PIXELS is 0, CENTIMETERS 1, INCHES 2 and MILLIMETERS 3; CUSTOM_UNIT is a
+    /// calibrated unit. Every name on a line is the same value. The unit is saved with
+    /// ToString() as CANVAS.MEASUREMENT.UNIT and read back as PIXELS, CENTIMETERS, INCHES,
+    /// MILLIMETERS or CUSTOM_UNIT, so the names on each line stand in the order that makes
+    /// ToString() return those (see CHOOSE_USER_INTERFACE).
+    /// </summary>
+    public enum POINTS_ON_A_CANVAS_UNIT
+    {
+      PIXEL = 0, PIXELS = 0, pixels = 0,
+      CENTIMETERS = 1, CENTIMETER = 1, CENTIMETRES = 1, CM = 1,
+      INCH = 2, INCHES = 2,
+      MILLIMETER = 3, MILLIMETRES = 3, MILIMETERS = 3, MM = 3, MILLIMETERS = 3,
+      CUSTOM = 4, CUSTOM_UNIT = 4, CALIBRATED = 4, OTHERUNIT = 4
+    }
+
+    /// <summary>
     /// Shares many member names with CURRENT_HIGHLIGHTER_BRUSH_TYPE, but in a different order. The
     /// integer values therefore do not line up, so convert between the two by name. Casting the
     /// number gives the wrong shape. For example, CIRCLE is 1 in both, but RHOMBUS is 5 as a brush
     /// and 11 here. The brush type also has TRAPEZOID, PARALLELOGRAM and the line fills, which have
     /// no counterpart here.
+    /// Each line holds one shape under all the names the program uses for it (the *_BORDER and
+    /// EMPTY_* names are the hollow shapes, CLOSED_* the filled ones; UNSPECIFIED is NONE). A shape
+    /// is saved in a canvas file with ToString() and read back by its UPPER_CASE name, so the
+    /// names on each line stand in the order that makes ToString() return NONE, CIRCLE,
+    /// EMPTY_CIRCLE, RECTANGLE, EMPTY_RECTANGLE, ELLIPSE, EMPTY_ELLIPSE and the TRIANGLE_*,
+    /// EMPTY_TRIANGLE_*, RHOMBUS and EMPTY_RHOMBUS names (see CHOOSE_USER_INTERFACE).
     /// </summary>
     public enum PREDEFINED_SHAPE
     {
-      NONE,
-      CIRCLE, EMPTY_CIRCLE, 
-      RECTANGLE, EMPTY_RECTANGLE, 
-      ELLIPSE, EMPTY_ELLIPSE, 
-      TRIANGLE_UP, EMPTY_TRIANGLE_UP, 
-      TRIANGLE_DOWN, EMPTY_TRIANGLE_DOWN, 
-      RHOMBUS, EMPTY_RHOMBUS,
-      TRIANGLE_LEFT,
-      EMPTY_TRIANGLE_LEFT,
-      TRIANGLE_RIGHT,
-      EMPTY_TRIANGLE_RIGHT
+      NONE = 0, UNSPECIFIED = 0,
+      CIRCLE = 1, Circle = 1, CLOSED_CIRCLE = 1,
+      EMPTY_CIRCLE = 2, EmptyCircle = 2, CIRCLE_BORDER = 2,
+      RECTANGLE = 3, Rectangle = 3, CLOSED_RECTANGLE = 3,
+      EmptyRectangle = 4, EMPTY_RECTANGLE = 4, RECTANGLE_BORDER = 4,
+      Ellipse = 5, ELLIPSE = 5,
+      EmptyEllipse = 6, EMPTY_ELLIPSE = 6, ELLIPSE_BORDER = 6,
+      TRIANGLE_UP = 7, TriangleUp = 7, CLOSED_TRIANGLE_POINTING_UP = 7,
+      EMPTY_TRIANGLE_UP = 8, EmptyTriangleUp = 8, EMPTY_TRIANGLE_POINTING_UP = 8, TRIANGLE_UP_BORDER = 8,
+      TRIANGLE_DOWN = 9, TriangleDown = 9, CLOSED_TRIANGLE_POINTING_DOWN = 9,
+      EmptyTriangleDown = 10, EMPTY_TRIANGLE_POINTING_DOWN = 10, TRIANGLE_DOWN_BORDER = 10, EMPTY_TRIANGLE_DOWN = 10,
+      Rhombus = 11, CLOSED_RHOMBUS = 11, RHOMBUS = 11,
+      EmptyRhombus = 12, EMPTY_RHOMBUS = 12, RHOMBUS_BORDER = 12,
+      TRIANGLE_LEFT = 13, TriangleLeft = 13, CLOSED_TRIANGLE_POINTING_LEFT = 13,
+      EMPTY_TRIANGLE_LEFT = 14, EmptyTriangleLeft = 14, EMPTY_TRIANGLE_POINTING_LEFT = 14, TRIANGLE_LEFT_BORDER = 14,
+      TRIANGLE_RIGHT = 15, TriangleRight = 15, CLOSED_TRIANGLE_POINTING_RIGHT = 15,
+      EMPTY_TRIANGLE_RIGHT = 16, EmptyTriangleRight = 16, EMPTY_TRIANGLE_POINTING_RIGHT = 16, TRIANGLE_RIGHT_BORDER = 16
     }
 
     /// <summary>
@@ -1285,7 +2126,10 @@ namespace GarmeDor.AppObjectGeneral
     /// </summary>
     public enum PROGRAM_TYPE
     {
-        REGULAR_VERSION, REFERENCE_POINTS_VERSION
+        REGULAR_VERSION, REFERENCE_POINTS_VERSION,
+        // The canvas program's names: STANDARD is the regular version; WINDOWSSERVICE hides the
+        // "start new" item of the shape windows.
+        WINDOWSSERVICE, STANDARD = REGULAR_VERSION
     }
 
     public enum READING_CURSOR_STATE
@@ -1298,13 +2142,36 @@ namespace GarmeDor.AppObjectGeneral
     }
 
     /// <summary>
+    /// Colour channel swaps for AppImageFilterOperations: SOURCE_TO_TARGET puts the source channel
+    /// into the target channel. The plain, _M and _Y sets are three variants of the filter.
+    /// </summary>
+    public enum REPLACE_CHANNELS_WITH_SPECIFIED_CHANNELS
+    {
+      RED_TO_BLUE, RED_TO_GREEN, RED_TO_RED,
+      RED_TO_BLUE_M, RED_TO_GREEN_M, RED_TO_RED_M,
+      RED_TO_BLUE_Y, RED_TO_GREEN_Y, RED_TO_RED_Y,
+      GREEN_TO_BLUE, GREEN_TO_GREEN, GREEN_TO_RED,
+      GREEN_TO_BLUE_M, GREEN_TO_GREEN_M, GREEN_TO_RED_M,
+      GREEN_TO_BLUE_Y, GREEN_TO_GREEN_Y, GREEN_TO_RED_Y,
+      BLUE_TO_BLUE, BLUE_TO_GREEN, BLUE_TO_RED,
+      BLUE_TO_BLUE_M, BLUE_TO_GREEN_M, BLUE_TO_RED_M,
+      BLUE_TO_BLUE_Y, BLUE_TO_GREEN_Y, BLUE_TO_RED_Y
+    }
+
+    /// <summary>
     /// PREDEFINED is 0. It goes with PREDEFINED_SHAPE, while DEFINED_BY_POINTS covers shapes built
     /// from added points.
     /// </summary>
     public enum SHAPE_FORM_HAS_THIS_SHAPE_TYPE
     {
       PREDEFINED,
-      DEFINED_BY_POINTS
+      DEFINED_BY_POINTS,
+      // The canvas program's names. CUSTOM is a shape built from points. The shape windows
+      // build a region only for PREDEFINED and CUSTOM, and RECTANGLE, POINT_SHAPE_FORM and
+      // DontHaveAnyPredefinedShape are passed along with a predefined shape to draw, so they are
+      // PREDEFINED.
+      CUSTOM = DEFINED_BY_POINTS,
+      RECTANGLE = PREDEFINED, POINT_SHAPE_FORM = PREDEFINED, DontHaveAnyPredefinedShape = PREDEFINED
     }
 
     public enum SMART_FORM_TYPE
@@ -1333,6 +2200,22 @@ namespace GarmeDor.AppObjectGeneral
       TOOLTIPS, HIGHLIGHTER, SCREEN, MEASURE, MAGNIFIER, SETTINGS, LICENSE, FORUM, CONTACT, EXIT
     }
 
+    /// <summary>
+    /// How measured distances are interpreted. The UNIT_OF_MEASUREMENT_* names are the values the
+    /// interpretation settings file is read back as. The rounding of a distance to two decimals
+    /// has two names each: ROUND_DOWN (drop the rest), ROUND_MATH (halves away from zero, decided
+    /// by the first dropped digit) and ROUND_UP (any rest rounds up).
+    /// </summary>
+    public enum UNIT_OF_MEASUREMENT_INTERPRETATION
+    {
+      UNIT_OF_MEASUREMENT_PIXELS,
+      UNIT_OF_MEASUREMENT_100TH_INCHES,
+      UNIT_OF_MEASUREMENT_CENTIMETRES,
+      ROUND_DOWN, STANDARD_ROUNDNG_FOR_DECIMAL_PLACES = ROUND_DOWN,
+      ROUND_MATH, STANDARD_ROUNDING_TO_HALF_AWAY_FROM_ZERO = ROUND_MATH,
+      ROUND_UP, SPECIAL_ROUNDING_TO_MAKE_THREE_CALIBRATIONS_FROM_FIVE_STATIC_RECTANLGES_MATCH = ROUND_UP
+    }
+
 
 
     public enum WHEN_CURSOR_AT_THE_BOTTOM
@@ -1342,6 +2225,14 @@ namespace GarmeDor.AppObjectGeneral
       /// cursor reaches the bottom.
       /// </summary>
       NONE, GO_TO_INITIAL_POSITION, GO_TO_THIS_POSITION, STOP_READING
+    }
+
+    /// <summary>
+    /// Parameter type of the canvas's RenderWorkflowDescriptionStep, which does nothing with it.
+    /// </summary>
+    public enum WORKFLOW_RENDER_FORM
+    {
+      NONE
     }
     #endregion
   }

@@ -6,6 +6,7 @@ using ApplicationGeneral;
 using GarmeDor.PrimaryProjects;
 using GarmeDor.WindowsNudger.EditorOperations;
 using GarmeDor.WindowsNudger.Operations;
+using GarmeDor.LineReader.Operations;
 using System.Collections;
 
 namespace GarmeDor.PointsOnACanvas
@@ -196,6 +197,25 @@ namespace GarmeDor.PointsOnACanvas
             }
             catch (Exception)
             {
+            }
+
+            #endregion
+
+            #region (2) Verify and try to copy the HELP File 
+
+            // The help page shipped in the Help folder beside the program is copied to where the
+            // Help menus open it, only when missing. A failure is silent, as for the shapes folder.
+            string filePath_Help = Path.Combine(Path.Combine(wrkFolder, "Help"), AppDefs.SOURCEAPPLICATION_HELP_FILE);
+            if (!File.Exists(filePath_Help))
+            {
+                try
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(filePath_Help));
+                    File.Copy(Path.Combine(Path.Combine(Application.StartupPath, "Help"), AppDefs.SOURCEAPPLICATION_HELP_FILE), filePath_Help);
+                }
+                catch (Exception)
+                {
+                }
             }
 
             #endregion

@@ -15,6 +15,7 @@ namespace GarmeDor.PointsOnACanvas
         /// Kept only so the pop-up can take its window icon from the form that opened it.
         /// </summary>
         private Form _parentFormForIcon;
+        private AppDefs.ACTION_SPECIFIER _specifiedAction;
 
         #region Constructor and Destructor
 

@@ -11,6 +11,7 @@ namespace GarmeDor.PointsOnACanvas
     {
         #region Global Variables
         private bool _isOkOrCancel;
+        private ApplicationGeneral.AppDefs.CHOOSE_CANVAS_IMPORT_SOURCE _chooseCanvasImportSource;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button btnLoadFromDefaultFolder;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Diagnostics;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationGeneral;
+using ApplicationGeneral;
 using ApplicationObjectWrapper;
 #endregion
 

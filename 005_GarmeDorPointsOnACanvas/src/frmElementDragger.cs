@@ -655,6 +655,8 @@ namespace GarmeDor.PointsOnACanvas
         private string _referencePointText;
         private List<frmElementDragger> _referencePoints;
         private int _marginOffset;
+        private AppDefs.SHAPE_FORM_HAS_THIS_SHAPE_TYPE _shapeType;
+        private AppDefs.PREDEFINED_SHAPE _predefinedShape;
         #endregion
         /// <summary>
         /// Opacity is reapplied from _alpha because a color change alone does not update it.

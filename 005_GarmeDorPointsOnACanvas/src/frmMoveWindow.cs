@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationGeneral;
+using ApplicationGeneral;
 
 
 namespace GarmeDor.PointsOnACanvas

@@ -4,11 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Compression;
 using GarmeDor.PrimaryProjects;
-using GarmeDor.ApplicationGeneral;
+using ApplicationGeneral;
 using GarmeDor.ApplicationPrimaryGeneral;
 using GarmeDor.ApplicationPrimaryOperations;
 using GarmeDor.ApplicationPrimaryWrapper;
-using GarmeDor.ApplicationObjectWrapper;
+using ApplicationObjectWrapper;
 using GarmeDor.PointsOnACanvas.UserControls;
 using System.Data.OleDb;
 

@@ -252,7 +252,7 @@ namespace GarmeDor.PointsOnACanvas
          
             // Subscribed only after Show and ChangeRegionTo, so position changes made before this
             // point do not run the offset update.
-            newPoint.Move += new EventHandler(newPoint_Move);
+            newPoint.Move += new System.EventHandler(newPoint_Move);
 
             
             newPoint.Visible = this._showHideDraggableControls;

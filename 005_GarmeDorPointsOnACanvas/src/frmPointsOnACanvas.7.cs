@@ -412,7 +412,7 @@ namespace GarmeDor.PointsOnACanvas
                     string location = System.IO.Directory.GetCurrentDirectory();
                     if (frmChooseCanvasImportSource1.ChooseCanvasImportSource.Equals(ApplicationGeneral.AppDefs.CHOOSE_CANVAS_IMPORT_SOURCE.CanvasStorageBank))
                     {
-                        location = GarmeDor.PointsOnACanvas.ApplicationGeneral.AppCurrentContext.GetInstance().CanvasStorageFolder;
+                        location = ApplicationGeneral.AppCurrentContext.GetInstance().CanvasStorageFolder;
                     }
 
                     OpenFileDialog openFileDialog = new OpenFileDialog();

@@ -15,7 +15,7 @@ namespace GarmeDor.PointsOnACanvas
     public partial class frmPointsOnACanvas : AppGeneralForm
     {
         #region Properties
-        public List<AppClickedPoint> ClickedPoints { get; set; }
+        public List<AppClickedPoint> ClickedPoints { get { return _clickedPoints; } set { _clickedPoints = value; } }
 		public List<string> PointRenderTemplate
 		{
 			get { return _pointRenderTemplate; }
@@ -92,7 +92,7 @@ namespace GarmeDor.PointsOnACanvas
                     foreach (ucCalibratedUnit unit in ucCalibratedUnitListFilled)
                     {
                         ToolStripMenuItem menu = new ToolStripMenuItem(); // create the menu
-                        menu.Click += new EventHandler(dinamicallyBuiltToolStripMenuItem_Click); // and associate the event
+                        menu.Click += new System.EventHandler(dinamicallyBuiltToolStripMenuItem_Click); // and associate the event
                         AppUnit appMenu = AppGuiFunction.ConstructAppUnitBasedOnUcCalibratedUnit(unit); // based on this calibration unit retrieve the associated app unit so I can get everything in one place        
                         // The click handler reads the AppUnit back from this Tag. An item without
                         // it raises a warning instead of switching unit.
@@ -120,7 +120,7 @@ namespace GarmeDor.PointsOnACanvas
                     foreach (ucCalibratedUnit unit in ucCalibratedUnitListFilled)
                     {
                         ToolStripMenuItem menu = new ToolStripMenuItem(); // create the menu
-                        menu.Click += new EventHandler(dinamicallyBuiltToolStripMenuItem_Click); // and associate the event
+                        menu.Click += new System.EventHandler(dinamicallyBuiltToolStripMenuItem_Click); // and associate the event
                         AppUnit appMenu = AppGuiFunction.ConstructAppUnitBasedOnUcCalibratedUnit(unit); // based on this calibration unit retrieve the associated app unit so I can get everything in one place        
                         menu.Tag = appMenu; // take the unit and store it in the menu tag for future use
                         menu.Text = appMenu.ShortUnitName + " - " + appMenu.UnitName + " - (Pixels: " + appMenu.NumberOfPixels + " , Length: " + appMenu.LengthInUnits + " )";

@@ -439,7 +439,7 @@ namespace GarmeDor.PointsOnACanvas
         #endregion
 
         // enter public so we can reach from another part in the program
-        public delegate void PointControllerDelegate();
+        public delegate void PointControllerDelegate(object param1, object param2, object param3, object param4, object param5, object param6, object param7);
 
         /// <summary>
         /// Public, so another part of the program can attach the point controller callback. It
@@ -449,10 +449,10 @@ namespace GarmeDor.PointsOnACanvas
         public PointControllerDelegate _pointControllerDelegate = null;
 
         /// <summary>
-        /// Starts true, so the first opening of the point controller can be told apart from later
-        /// ones.
+        /// Becomes true once the point controller thread has been started for the first time, so
+        /// later openings of the controller do not start another thread.
         /// </summary>
-        public bool _firstTimeStartedPointController = true;
+        public bool _firstTimeStartedPointController = false;
 
         /// <summary>
         /// Windows Forms controls may only be touched from the thread that created them, so any

@@ -59,6 +59,7 @@ namespace GarmeDor.PointsOnACanvas.UserControls
         private int _lowerHeightLimit;
 
         private frmPointsOnACanvas _pointsOnACanvas;
+        private AppDefs.MOVES_TOP_LEFT _movesTopLeft;
 
         #endregion Private Variables
 

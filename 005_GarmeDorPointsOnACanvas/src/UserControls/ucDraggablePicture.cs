@@ -222,6 +222,7 @@ namespace GarmeDor.PointsOnACanvas.UserControls
 
     protected AppError error;
     frmPointsOnACanvas _pointsOnACanvas;
+    AppPrimaryDefs.CHANGE_REGION_TO _changeRegionTo;
     bool _enabledTimerOnceToShowFirstImage;
     bool _stopAndClearImage;
     AppGifImage _gifImage;

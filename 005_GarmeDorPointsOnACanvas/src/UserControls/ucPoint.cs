@@ -34,6 +34,8 @@ namespace GarmeDor.PointsOnACanvas.UserControls
         private int _lowerHeightLimit;
 
         private frmPointsOnACanvas _parentForm;
+        private AppDefs.MOVES_TOP_LEFT _moves;
+        private AppPrimaryDefs.CHANGE_REGION_TO _changeRegionTo;
 
         #endregion
 

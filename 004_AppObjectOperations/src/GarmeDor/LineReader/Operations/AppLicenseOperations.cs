@@ -4,7 +4,7 @@ using System.Text;
 using System.IO;
 using GarmeDor.PrimaryProjects;
 
-using GarmeDor.AppObjectGeneral;
+using ApplicationGeneral;
 
 namespace GarmeDor.LineReader.Operations
 {
