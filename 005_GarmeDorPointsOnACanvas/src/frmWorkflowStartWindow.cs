@@ -389,10 +389,10 @@ namespace GarmeDor.PointsOnACanvas
 		{
 			try
 			{
-				// Every header is first reset to image 22 so only the clicked column shows a sort
-				// arrow afterwards.
+				// Every header is first reset to image 19 (202032bppaargb.gif) so only the clicked column
+				// shows a sort arrow afterwards.
 				foreach(ColumnHeader cHeader in listViewWorkflows.Columns)
-					cHeader.ImageIndex = 22;
+					cHeader.ImageIndex = 19;
 
 				listViewWorkflows.Columns[e.Column].ImageIndex = 15;
 

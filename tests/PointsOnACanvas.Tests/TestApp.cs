@@ -1,0 +1,180 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GarmeDor.PointsOnACanvas;
+using GarmeDor.WindowsNudger.EditorOperations;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PointsOnACanvas.Tests
+{
+    /// <summary>
+    /// Starts the program once for the whole test run, the way a user does: Program.Main on its
+    /// own UI thread, in a fresh home folder. Tests run their steps on that thread through Ui().
+    /// </summary>
+    internal static class TestApp
+    {
+        public static readonly string Home = Path.Combine(Path.GetTempPath(), "poac-tests-" + Guid.NewGuid().ToString("N"));
+        private static frmMain _main;
+        private static DialogResult? _answer;
+
+        public static frmMain Main
+        {
+            get
+            {
+                if (_main == null)
+                {
+                    Start();
+                }
+                return _main;
+            }
+        }
+
+        private static void Start()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, "config"));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, "data"));
+            MethodInfo main = typeof(frmMain).Assembly.GetType("GarmeDor.PointsOnACanvas.Program")
+                .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            Thread ui = new Thread(() => main.Invoke(null, new object[] { new string[0] }));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            DateTime until = DateTime.Now.AddSeconds(60);
+            while ((AppInterceptKeysOperations.MainForm == null || !AppInterceptKeysOperations.MainForm.IsHandleCreated) && DateTime.Now < until)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.True(AppInterceptKeysOperations.MainForm != null, "the main window did not start");
+            _main = AppInterceptKeysOperations.MainForm;
+            Thread answerer = new Thread(AnswerDialogs) { IsBackground = true };
+            answerer.Start();
+        }
+
+        /// <summary>Runs a step on the program's UI thread and returns its result.</summary>
+        public static T Ui<T>(Func<T> step)
+        {
+            return (T)Main.Invoke(step);
+        }
+
+        public static void Ui(Action step)
+        {
+            Main.Invoke(step);
+        }
+
+        /// <summary>
+        /// Runs a step that opens modal dialogs (messages, questions, the program's own dialogs),
+        /// answering each with the given result, and returns the titles of the dialogs it saw.
+        /// </summary>
+        public static string[] Answering(DialogResult answer, Action step, Action<Form> fill = null)
+        {
+            _seen = new System.Collections.Generic.List<string>();
+            _fill = fill;
+            _answer = answer;
+            try
+            {
+                Ui(step);
+            }
+            finally
+            {
+                _answer = null;
+                _fill = null;
+            }
+            return _seen.ToArray();
+        }
+
+        private static System.Collections.Generic.List<string> _seen = new System.Collections.Generic.List<string>();
+        private static Action<Form> _fill;
+
+        private static void AnswerDialogs()
+        {
+            while (true)
+            {
+                Thread.Sleep(150);
+                if (_answer == null || _main == null)
+                {
+                    continue;
+                }
+                try
+                {
+                    _main.BeginInvoke((Action)(() =>
+                    {
+                        if (_answer == null)
+                        {
+                            return;
+                        }
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            if (form.Modal && form.Visible)
+                            {
+                                _seen.Add(form.Text);
+                                if (_fill != null)
+                                {
+                                    _fill(form);
+                                }
+                                form.DialogResult = _answer.Value;
+                            }
+                        }
+                    }));
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        /// <summary>Opens a canvas from the control panel, as "Start New Canvas" does.</summary>
+        public static frmPointsOnACanvas NewCanvas()
+        {
+            return Ui(() =>
+            {
+                var before = Application.OpenForms.OfType<frmPointsOnACanvas>().ToList();
+                Main.AddNewCanvas(800, 600, 10, 10);
+                Application.DoEvents();
+                return Application.OpenForms.OfType<frmPointsOnACanvas>().First(c => !before.Contains(c));
+            });
+        }
+
+        public static object Field(object target, string name)
+        {
+            Type t = target.GetType();
+            while (t != null)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                {
+                    return f.GetValue(target);
+                }
+                t = t.BaseType;
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        public static void SetField(object target, string name, object value)
+        {
+            Type t = target.GetType();
+            while (t != null)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                {
+                    f.SetValue(target, value);
+                    return;
+                }
+                t = t.BaseType;
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            MethodInfo m = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(x => x.Name == name && x.GetParameters().Length == args.Length);
+            return m.Invoke(target, args);
+        }
+    }
+}
