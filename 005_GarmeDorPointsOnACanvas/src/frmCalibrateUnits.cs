@@ -170,17 +170,16 @@ namespace GarmeDor.PointsOnACanvas
         }
 
         /// <summary>
-        /// A unit without a name, a short name, a number of pixels or a length cannot be used for
-        /// measuring (the length in units is divided by the number of pixels); the first such row
-        /// is reported, gets the focus, and nothing is saved.
+        /// A unit whose number of pixels or length is 0 cannot be used for measuring (distances
+        /// are LenghtInUnits * pixels / NumberOfPixels); the first such row is reported, gets the
+        /// focus, and nothing is saved.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
             foreach (Control control in this.flpUnits.Controls)
             {
                 ucCalibratedUnit unit = (ucCalibratedUnit)control;
-                if (unit.UnitName.Trim().Equals(String.Empty) || unit.ShortUnitName.Trim().Equals(String.Empty) ||
-                    unit.NumberOfPixels <= 0 || unit.LenghtInUnits <= 0)
+                if (unit.NumberOfPixels <= 0 || unit.LenghtInUnits <= 0)
                 {
                     this.flpUnits.ScrollControlIntoView(unit);
                     unit.FocusUnitName();
