@@ -106,8 +106,15 @@ namespace GarmeDor.PointsOnACanvas
                 startUpModeNormalToolStripMenuItem.Checked = !settingsStartInTray;
                 bigIconsToolStripMenuItem.Checked = AppCurrentContext.GetInstance().Big_Icons_Or_Small_Icons;
                 tooltipsToolStripMenuItem.Checked = AppPrimaryCurrentContext.GetInstance().ToolTipsActivated;
+                // The enum gives the rounding modes two names each; each value gets one item.
+                List<AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION> interpretations = new List<AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION>();
                 foreach (AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION interpretation in Enum.GetValues(typeof(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION)))
                 {
+                    if (interpretations.Contains(interpretation))
+                    {
+                        continue;
+                    }
+                    interpretations.Add(interpretation);
                     ToolStripMenuItem interpretationItem = new ToolStripMenuItem(interpretation.ToString());
                     interpretationItem.Tag = interpretation;
                     interpretationItem.Checked = (interpretation == AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation);

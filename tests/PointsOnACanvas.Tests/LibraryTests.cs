@@ -74,7 +74,7 @@ namespace PointsOnACanvas.Tests
                 primary.SettingsApplicationStartMode = "tray";
                 primary.ToolTipsActivated = false;
                 context.Big_Icons_Or_Small_Icons = true;
-                context.UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.ROUND_UP;
+                context.UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.UNIT_OF_MEASUREMENT_CENTIMETRES;
                 AppSettingsOperations writer = new AppSettingsOperations();
                 writer.SaveApplicationSettings();
                 writer.SaveLayoutSettings();
@@ -87,7 +87,7 @@ namespace PointsOnACanvas.Tests
                 Assert.True(Convert.ToBoolean(layout[AppDefs.LAYOUT_SETTINGS_BIG_ICONS_OR_SMALL_ICONS]));
                 Assert.False(Convert.ToBoolean(layout[AppDefs.LAYOUT_SETTINGS_TOOLTIPS_ACTIVATED]));
                 Hashtable pixels = Read(AppDefs.FILES_INTERPRETATION_SETTINGS_FILE, AppDefs.FILES_INTERPRETATION_SETTINGS_FILE_SEPARATOR);
-                Assert.Equal(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.ROUND_UP,
+                Assert.Equal(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.UNIT_OF_MEASUREMENT_CENTIMETRES,
                     Enum.Parse(typeof(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION), (string)pixels[AppDefs.INTERPRETATION_SETTINGS_INTERPRETATION_MODE]));
             }
             finally
