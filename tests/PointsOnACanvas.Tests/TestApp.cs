@@ -88,6 +88,12 @@ namespace PointsOnACanvas.Tests
         }
 
         private static System.Collections.Generic.List<string> _seen = new System.Collections.Generic.List<string>();
+
+        /// <summary>How many dialogs the running Answering step has answered so far.</summary>
+        public static int SeenCount
+        {
+            get { return _seen.Count; }
+        }
         private static Action<Form> _fill;
 
         private static void AnswerDialogs()
