@@ -107,6 +107,33 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
+        public void AliasNamesShareOneValueAndWriteTheNamesTheReadersParse()
+        {
+            // Canvas settings hold ToString() of these; the readers parse the names on the right.
+            Assert.Equal("ELLIPSE", AppPrimaryDefs.CHANGE_REGION_TO.RING.ToString());
+            Assert.Equal("BOTTOM_PART", AppPrimaryDefs.CHANGE_REGION_TO.BOTTOM_SECTION.ToString());
+            Assert.Equal("TOP_PART", AppPrimaryDefs.CHANGE_REGION_TO.TOP.ToString());
+            Assert.Equal("MILLIMETERS", AppDefs.POINTS_ON_A_CANVAS_UNIT.MM.ToString());
+            Assert.Equal("CUSTOM_UNIT", AppDefs.POINTS_ON_A_CANVAS_UNIT.CALIBRATED.ToString());
+            Assert.Equal("COMPLEX_INTERFACE", AppDefs.CHOOSE_USER_INTERFACE.ADVANCED.ToString());
+            Assert.Equal("SIMPLE_INTERFACE", AppDefs.CHOOSE_USER_INTERFACE.SIMPLE.ToString());
+            Assert.Equal("TOP_AND_LEFT", AppDefs.MOVES_TOP_LEFT.BOTH.ToString());
+            // The simple interface uses the unit as a menu index.
+            Assert.Equal(new[] { 0, 1, 2, 3 }, new[] { (int)AppDefs.POINTS_ON_A_CANVAS_UNIT.PIXELS, (int)AppDefs.POINTS_ON_A_CANVAS_UNIT.CENTIMETERS,
+                (int)AppDefs.POINTS_ON_A_CANVAS_UNIT.INCHES, (int)AppDefs.POINTS_ON_A_CANVAS_UNIT.MILLIMETERS });
+            // The canvas file stores shapes by ToString(); the reader takes them back.
+            GarmeDor.PointsOnACanvas.AppGuiFunction gui = new GarmeDor.PointsOnACanvas.AppGuiFunction();
+            foreach (AppDefs.PREDEFINED_SHAPE shape in new[] { AppDefs.PREDEFINED_SHAPE.Circle, AppDefs.PREDEFINED_SHAPE.EmptyTriangleUp, AppDefs.PREDEFINED_SHAPE.Rhombus })
+            {
+                Assert.Equal(shape, gui.GetPredefinedShapeFromString(shape.ToString()));
+            }
+            // The region dialog and the canvas name the same actions differently.
+            Assert.Equal(AppDefs.ACTION_SPECIFIER.ACTION_NOT_DEFINED, AppDefs.ACTION_SPECIFIER.generic);
+            Assert.Equal(AppDefs.ACTION_SPECIFIER.DELETE_SELECTED_POINTS, AppDefs.ACTION_SPECIFIER.REMOVE);
+            Assert.Equal(AppDefs.CHOOSE_CANVAS_IMPORT_SOURCE.CanvasStorageBank, AppDefs.CHOOSE_CANVAS_IMPORT_SOURCE.CHOOSE_CANVAS_IMPORT_SOURCE_LOAD_FROM_DEFAULT_FOLDER);
+        }
+
+        [Fact]
         public void ImageSurvivesBase64()
         {
             Bitmap bmp = new Bitmap(4, 3);
