@@ -211,7 +211,7 @@ namespace GarmeDor.PointsOnACanvas
                 try
                 {
                     Directory.CreateDirectory(Path.GetDirectoryName(filePath_Help));
-                    File.Copy(Path.Combine(Path.Combine(Application.StartupPath, "Help"), AppDefs.SOURCEAPPLICATION_HELP_FILE), filePath_Help);
+                    File.Copy(Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Help"), AppDefs.SOURCEAPPLICATION_HELP_FILE), filePath_Help);
                 }
                 catch (Exception)
                 {

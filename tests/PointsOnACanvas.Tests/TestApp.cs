@@ -51,8 +51,30 @@ namespace PointsOnACanvas.Tests
             }
             Assert.True(AppInterceptKeysOperations.MainForm != null, "the main window did not start");
             _main = AppInterceptKeysOperations.MainForm;
+            // A window shown while the main window is still appearing can hang under Mono.
+            Thread.Sleep(2000);
+            // At the end of the run the UI thread is stopped; hidden windows don't paint meanwhile.
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) => HideAll();
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => HideAll();
             Thread answerer = new Thread(AnswerDialogs) { IsBackground = true };
             answerer.Start();
+        }
+
+        private static void HideAll()
+        {
+            try
+            {
+                Ui(() =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Hide();
+                    }
+                });
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>Runs a step on the program's UI thread and returns its result.</summary>
