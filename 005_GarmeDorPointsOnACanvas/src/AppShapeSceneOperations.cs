@@ -81,6 +81,51 @@ namespace GarmeDor.PointsOnACanvas
             get { return _lastClickedShape; }
         }
 
+
+        /// <summary>
+        /// Lets the user pick a colour in the colour dialog and gives it to the shape. Cancelling
+        /// the choice changes nothing; a failed dialog shows its error.
+        /// </summary>
+        public void SelectColorForShape(frmElementDragger shape)
+        {
+            AppColorOperationsPrimary colorOperations = new AppColorOperationsPrimary();
+            Color color = colorOperations.SelectColor();
+            // Black is also what a cancelled or failed choice returns; the error number tells
+            // them apart.
+            if (color == Color.Black)
+            {
+                if (colorOperations.Error.ErrorNumber == AppPrimaryDefs.ERROR_GUI_COLOR_SELECTION_CANCELED)
+                {
+                    return;
+                }
+                if (colorOperations.Error.ErrorNumber != 0)
+                {
+                    colorOperations.Error.HandleError(true, false);
+                    return;
+                }
+            }
+            ChangeShapeColor(shape, color);
+        }
+
+        /// <summary>
+        /// Gives the colour to the shape's text or to its background, as the shape's "When
+        /// Changing Color" menu says.
+        /// </summary>
+        public void ChangeShapeColor(frmElementDragger shape, Color color)
+        {
+            if (shape.ChangeColorTo == AppDefs.CHANGINING_COLOR_CHANGES.CHANGE_SHAPE_TEXT_COLOR)
+            {
+                shape.ForeColor = color;
+                shape.Invalidate();
+            }
+            else
+            {
+                shape.SetBackgroundColor(color);
+                // The fill is painted from the stored colour, so it is rebuilt.
+                shape.ApplyPropertiesOnce(0, 0);
+            }
+        }
+
         #endregion
 
         #region Shape Operations

@@ -333,32 +333,14 @@ namespace GarmeDor.PointsOnACanvas
         {
             _shapeScene.ShapeClicked(shape);
 
-            Color color;
             if (_quickColorPicker != null && !_quickColorPicker.IsDisposed && _quickColorPicker.Visible)
             {
-                color = _quickColorPicker.SelectedColor;
+                _shapeScene.ChangeShapeColor(shape, _quickColorPicker.SelectedColor);
             }
             else
             {
-                AppColorOperationsPrimary colorOperations = new AppColorOperationsPrimary();
-                color = colorOperations.SelectColor();
-                // Black is also what a cancelled or failed dialog returns; the error number tells
-                // them apart.
-                if (color == Color.Black)
-                {
-                    if (colorOperations.Error.ErrorNumber == AppPrimaryDefs.ERROR_GUI_COLOR_SELECTION_CANCELED)
-                    {
-                        return;
-                    }
-                    if (colorOperations.Error.ErrorNumber != 0)
-                    {
-                        colorOperations.Error.HandleError(true, false);
-                        return;
-                    }
-                }
+                _shapeScene.SelectColorForShape(shape);
             }
-
-            ChangeShapeColor(shape, color);
         }
 
         /// <summary>
@@ -388,22 +370,7 @@ namespace GarmeDor.PointsOnACanvas
             frmElementDragger shape = _shapeScene.LastClickedShape;
             if (shape != null && !shape.IsDisposed)
             {
-                ChangeShapeColor(shape, _quickColorPicker.SelectedColor);
-            }
-        }
-
-        private void ChangeShapeColor(frmElementDragger shape, Color color)
-        {
-            if (shape.ChangeColorTo == AppDefs.CHANGINING_COLOR_CHANGES.CHANGE_SHAPE_TEXT_COLOR)
-            {
-                shape.ForeColor = color;
-                shape.Invalidate();
-            }
-            else
-            {
-                shape.SetBackgroundColor(color);
-                // The fill is painted from the stored colour, so it is rebuilt.
-                shape.ApplyPropertiesOnce(0, 0);
+                _shapeScene.ChangeShapeColor(shape, _quickColorPicker.SelectedColor);
             }
         }
 

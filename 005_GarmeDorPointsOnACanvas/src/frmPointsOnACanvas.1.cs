@@ -131,33 +131,7 @@ namespace GarmeDor.PointsOnACanvas
 
                 ShapeClicked(shape);
 
-                AppColorOperationsPrimary colorOps = new AppColorOperationsPrimary();
-                Color chosenColor = colorOps.SelectColor();
-
-                // Black is also what a cancelled or failed choice returns; the error number
-                // tells them apart.
-                if (chosenColor == Color.Black)
-                {
-                    if (colorOps.Error.ErrorNumber == AppPrimaryDefs.ERROR_GUI_COLOR_SELECTION_CANCELED)
-                    {
-                        return;
-                    }
-                    else if (colorOps.Error.ErrorNumber != 0)
-                    {
-                        colorOps.Error.HandleError(true, false);
-                        return;
-                    }
-                }
-
-                if (shape.ChangeColorTo == AppDefs.CHANGINING_COLOR_CHANGES.CHANGE_SHAPE_TEXT_COLOR)
-                {
-                    shape.ForeColor = chosenColor;
-                }
-                else
-                {
-                    shape.SetBackgroundColor(chosenColor);
-                    shape.ApplyPropertiesOnce(0, 0);
-                }
+                ShapeScene.SelectColorForShape(shape);
 
                 this.Invalidate();
             }
