@@ -55,18 +55,18 @@ namespace GarmeDor.PointsOnACanvas
 
         private void btnLoadFromDefaultFolder_Click(object sender, EventArgs e)
         {
-            // Both buttons set the flag and the choice together, and the form is only hidden, so
-            // the caller can still read them afterwards.
+            // Both buttons set the flag and the choice together; a closed modal form is not
+            // disposed, so the caller can still read them afterwards.
             _isOkOrCancel = true;
             _chooseCanvasImportSource = ApplicationGeneral.AppDefs.CHOOSE_CANVAS_IMPORT_SOURCE.CHOOSE_CANVAS_IMPORT_SOURCE_LOAD_FROM_DEFAULT_FOLDER;
-            this.Hide();
+            this.Close();
         }
 
         private void btnLoadFromAnyFolder_Click(object sender, EventArgs e)
         {
             _isOkOrCancel = true;
             _chooseCanvasImportSource = ApplicationGeneral.AppDefs.CHOOSE_CANVAS_IMPORT_SOURCE.CHOOSE_CANVAS_IMPORT_SOURCE_LOAD_FROM_ANY_FOLDER;
-            this.Hide();
+            this.Close();
         }
 
         // Accesors
@@ -87,9 +87,9 @@ namespace GarmeDor.PointsOnACanvas
         {
             if (e.KeyCode == Keys.Escape)
             {
-                // Escape hides the form without setting the flag, so the caller sees it as
+                // Escape closes the form without setting the flag, so the caller sees it as
                 // cancelled and the choice stays as it was.
-                this.Hide();
+                this.Close();
             }
         }
 

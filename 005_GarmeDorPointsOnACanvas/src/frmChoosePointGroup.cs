@@ -176,7 +176,7 @@ namespace GarmeDor.PointsOnACanvas
             }
 
             // Ok close the window properly.
-            this.Hide();
+            this.Close();
         }
         #endregion
 
@@ -190,13 +190,13 @@ namespace GarmeDor.PointsOnACanvas
             _isOkOrCancel = false;
 
             // Ok close the window properly.
-            this.Hide();
+            this.Close();
         }
         #endregion
 
         #region frmChoosePointGroup_KeyUp
         /// <summary>
-        /// This event handler is to hide the window when the escape key is pressed.
+        /// This event handler is to close the window when the escape key is pressed.
         /// </summary>
         /// <param name="sender">Self-explanatory.</param>
         /// <param name="e">Self-explanatory.</param>
@@ -208,7 +208,7 @@ namespace GarmeDor.PointsOnACanvas
                 _isOkOrCancel = false;
 
                 // Ok close the window properly.
-                this.Hide();
+                this.Close();
             }
         }
         #endregion

@@ -1472,7 +1472,11 @@ namespace GarmeDor.PointsOnACanvas
                 // cannot be placed as a child control.
                 if (_hasCanvasAsParent)
                 {
-                    this.TopLevel = false;
+                    // Under Mono, setting TopLevel again also hides a window that is shown.
+                    if (this.TopLevel)
+                    {
+                        this.TopLevel = false;
+                    }
                 }
                 else
                 {

@@ -245,9 +245,8 @@ namespace GarmeDor.PointsOnACanvas
         {
 			if(e.KeyCode == Keys.Escape)
 			{
-				// Hiding rather than closing keeps the form and both lists alive, so it can be
-				// shown again.
-				this.Hide();
+				// A closed modal form is not disposed; the canvas builds a new one each time.
+				this.Close();
 			}
 
         }

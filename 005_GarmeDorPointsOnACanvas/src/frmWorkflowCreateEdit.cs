@@ -107,10 +107,9 @@ namespace GarmeDor.PointsOnACanvas
 
         private void btnApplicationSettingsSave_Click(object sender, EventArgs e)
         {
-            // Hide rather than close, so the form and its list stay available while the caller
-            // reads the result.
+            // A modal form that is closed is not disposed, so the caller can still read the result.
             _isOkOrCancel = true;
-            this.Hide();
+            this.Close();
         }
 
         private void btnAttachListViewItemSorter_Click(object sender, EventArgs e)

@@ -287,11 +287,11 @@ namespace GarmeDor.PointsOnACanvas
 
 		private void btnClose_Click(object sender, System.EventArgs e)
 		{
-			// Hide rather than Close keeps the form alive so the caller can still read
+			// A modal form that is closed is not disposed, so the caller can still read
 			// IsOkOrCancel and SelectedWorkflow.
 			_isOkOrCancel = false;
 
-			this.Hide();
+			this.Close();
 		}
 
 		private void btnAcceptWorkflow_Click(object sender, System.EventArgs e)
@@ -333,7 +333,7 @@ namespace GarmeDor.PointsOnACanvas
 					// chosen.
 					_isOkOrCancel = true;
 					
-					this.Hide();
+					this.Close();
 				}
 			}
 			catch(Exception err)

@@ -63,8 +63,8 @@ namespace PointsOnACanvas.Tests
         }
 
         /// <summary>
-        /// Runs a step that opens the dialog of type T: fill (if any) acts on it, then it is closed
-        /// with the given answer. Any other dialog fails the test with its text. Returns the titles
+        /// Runs a step that opens the dialog of type T: fill (if any) acts on it, then, unless fill
+        /// ended it through its own buttons, it is closed with the given answer. Any other dialog fails the test with its text. Returns the titles
         /// of the T dialogs seen.
         /// </summary>
         private static string[] Expect<T>(DialogResult answer, Action step, Action<T> fill = null) where T : class
@@ -267,6 +267,11 @@ namespace PointsOnACanvas.Tests
             return bmp.GetPixel(x, y).ToArgb() == Color.Red.ToArgb();
         }
 
+        private static void Press(Form form, string button)
+        {
+            ((Button)TestApp.Field(form, button)).PerformClick();
+        }
+
         #endregion
 
         /// <summary>J5, J9, J11: points by double-click, grouped in pairs, and their distances.</summary>
@@ -281,31 +286,41 @@ namespace PointsOnACanvas.Tests
                 AppClickedPoint b = DoubleClick(canvas, 270, 300);
                 AppClickedPoint d = DoubleClick(canvas, 300, 450);
                 AppClickedPoint e = DoubleClick(canvas, 240, 450);
+                AppClickedPoint c = DoubleClick(canvas, 285, 200);
 
-                Assert.Equal(4, canvas.ClickedPoints.Count);
+                Assert.Equal(5, canvas.ClickedPoints.Count);
                 Assert.Equal(new Point(270, 300), At(b));
-                Assert.Equal(4, new[] { a.PointName, b.PointName, d.PointName, e.PointName }.Distinct().Count());
+                Assert.Equal(5, new[] { a.PointName, b.PointName, c.PointName, d.PointName, e.PointName }.Distinct().Count());
                 Assert.Empty(a.PointGroups);
                 Assert.True(TestApp.Ui(() => canvas.Controls.Contains(Handle(e))));
                 Bitmap ungrouped = Paint(canvas);
 
-                // a-b into "Group 1" and d-e into "Group 2" through each point's group window.
-                foreach (var pair in new[] { Tuple.Create(a, "Group 1"), Tuple.Create(b, "Group 1"), Tuple.Create(d, "Group 2"), Tuple.Create(e, "Group 2") })
+                // a, b, c into "Group 1" and d-e into "Group 2" through each point's group window,
+                // ended by its OK button; the canvas takes input again after each.
+                foreach (var pair in new[] { Tuple.Create(a, "Group 1"), Tuple.Create(b, "Group 1"), Tuple.Create(c, "Group 1"), Tuple.Create(d, "Group 2"), Tuple.Create(e, "Group 2") })
                 {
-                    Expect<frmChoosePointGroup>(DialogResult.OK, () => PointMenu(canvas, pair.Item1, "modifyPointGroupsToolStripMenuItem_Click"), form =>
+                    Assert.Single(Expect<frmChoosePointGroup>(DialogResult.Cancel, () => PointMenu(canvas, pair.Item1, "modifyPointGroupsToolStripMenuItem_Click"), form =>
                     {
                         ListBox groups = (ListBox)TestApp.Field(form, "lstPointGroups");
                         groups.SelectedItems.Add(groups.Items.Cast<AppPointGroup>().First(g => g.GroupName == pair.Item2));
-                        TestApp.Call(form, "btnOK_Click", null, EventArgs.Empty);
-                    });
+                        Press(form, "btnOK");
+                    }));
+                    Assert.True(TestApp.Ui(() => canvas.Enabled));
                 }
-                Assert.Equal("Group 1", Assert.Single(b.PointGroups).GroupName);
+                Assert.Equal("Group 1", Assert.Single(c.PointGroups).GroupName);
 
                 // Unlicensed: 30 px apart shows the number (29, one pixel is taken off), 60 px
                 // apart shows "trial".
                 Assert.True(ShowsDistanceLabel(canvas, ungrouped, a, b, "29 pixel(s)"));
                 Assert.False(ShowsDistanceLabel(canvas, ungrouped, a, b, "30 pixel(s)"));
                 Assert.True(ShowsDistanceLabel(canvas, ungrouped, d, e, "trial pixel(s)"));
+                // c's lines to a and b are drawn (a quarter of the way from a and from b to c).
+                Bitmap grouped = Paint(canvas);
+                foreach (AppClickedPoint from in new[] { a, b })
+                {
+                    Point quarter = new Point((3 * from.XAxisClickedAt + c.XAxisClickedAt) / 4, (3 * from.YAxisClickedAt + c.YAxisClickedAt) / 4);
+                    Assert.Contains(Enumerable.Range(-1, 3), dx => grouped.GetPixel(quarter.X + dx, quarter.Y).ToArgb() == Color.Black.ToArgb() && ungrouped.GetPixel(quarter.X + dx, quarter.Y).ToArgb() == Color.White.ToArgb());
+                }
 
                 // The measurements window lists the two grouped pairs, "trial" without a licence.
                 string[][] rows = null;
@@ -314,11 +329,51 @@ namespace PointsOnACanvas.Tests
                     rows = ((ListView)TestApp.Field(form, "listView1")).Items.Cast<ListViewItem>()
                         .Select(i => new[] { i.SubItems[1].Text, i.SubItems[2].Text, i.SubItems[3].Text }).ToArray();
                 });
-                Assert.Equal(new[] { new[] { a.PointName, b.PointName, "trial pixel(s)" }, new[] { d.PointName, e.PointName, "trial pixel(s)" } }, rows);
+                Assert.Equal(new[] { new[] { a.PointName, b.PointName }, new[] { a.PointName, c.PointName }, new[] { b.PointName, c.PointName }, new[] { d.PointName, e.PointName } }
+                    .Select(p => string.Join("|", p) + "|trial pixel(s)").OrderBy(r => r), rows.Select(r => string.Join("|", r)).OrderBy(r => r));
             }
             finally
             {
                 NewPointMode(canvas, "rdoAssignPointAndLastPointToNewGroup");
+            }
+        }
+
+        /// <summary>
+        /// J9, J15, J28, J30: the canvas's modal dialogs ended by their own Close, Escape or choice
+        /// give the canvas (and the workflow toolbox) their input back.
+        /// </summary>
+        [Fact]
+        public void DialogsEndedByTheirOwnButtonsOrEscapeLeaveTheCanvasEnabled()
+        {
+            frmPointsOnACanvas canvas = Canvas();
+            AppClickedPoint a = DoubleClick(canvas, 100, 100);
+            Form toolbox = Step(() =>
+            {
+                TestApp.Call(canvas, "workflowToolboxToolStripMenuItem_Click", null, EventArgs.Empty);
+                return (Form)TestApp.Field(canvas, "_toolWindowWorkflow");
+            });
+            Action<Form> escape = f => TestApp.Call(f, f.GetType().Name + "_KeyUp", f, new KeyEventArgs(Keys.Escape));
+            // The import source chooser as the canvas's import opens it once the licence check is passed.
+            Action importSource = () =>
+            {
+                frmChooseCanvasImportSource chooser = new frmChooseCanvasImportSource();
+                Assert.True(chooser.InitializeForm());
+                chooser.ShowDialog(canvas);
+            };
+            var steps = new[]
+            {
+                Tuple.Create<Action, Action<Form>>(() => PointMenu(canvas, a, "modifyPointGroupsToolStripMenuItem_Click"), f => Press(f, "btnClose")),
+                Tuple.Create<Action, Action<Form>>(() => PointMenu(canvas, a, "modifyPointGroupsToolStripMenuItem_Click"), escape),
+                Tuple.Create<Action, Action<Form>>(() => TestApp.Call(canvas, "btnMeasuredDistancedWindow_Click", null, EventArgs.Empty), escape),
+                Tuple.Create<Action, Action<Form>>(() => Press(toolbox, "btnStartWorkFlow"), f => Press(f, "btnClose")),
+                Tuple.Create<Action, Action<Form>>(importSource, escape),
+                Tuple.Create<Action, Action<Form>>(importSource, f => Press(f, "btnLoadFromDefaultFolder")),
+                Tuple.Create<Action, Action<Form>>(importSource, f => Press(f, "btnLoadFromAnyFolder"))
+            };
+            foreach (var step in steps)
+            {
+                Assert.Single(TestApp.Answering(DialogResult.Cancel, step.Item1, step.Item2));
+                Assert.True(TestApp.Ui(() => canvas.Enabled && toolbox.Enabled));
             }
         }
 
@@ -462,6 +517,58 @@ namespace PointsOnACanvas.Tests
             Assert.Equal(new[] { c }, canvas.ClickedPoints);
         }
 
+        /// <summary>J19: "Add Point(s) to Group(s)" puts the region's points in the chosen group and repaints their line.</summary>
+        [Fact]
+        public void RegionPointsAddedToAGroupAreJoinedOnTheCanvas()
+        {
+            frmPointsOnACanvas canvas = Canvas();
+            NewPointMode(canvas, "rdoAssignPointToNoGroup");
+            try
+            {
+                AppClickedPoint a = DoubleClick(canvas, 60, 60);
+                AppClickedPoint b = DoubleClick(canvas, 120, 60);
+                var painted = new List<Rectangle>();
+                PaintEventHandler record = (sender, e) => painted.Add(e.ClipRectangle);
+                Step(() =>
+                {
+                    TestApp.Call(canvas, "pointSelectRegionToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Mouse(canvas, "frmPointsOnACanvas_MouseDown", 50, 50);
+                    Mouse(canvas, "frmPointsOnACanvas_MouseMove", 130, 70);
+                });
+                string[] seen = TestApp.Answering(DialogResult.OK, () =>
+                {
+                    canvas.Paint += record;
+                    Mouse(canvas, "frmPointsOnACanvas_MouseUp", 130, 70);
+                    for (int i = 0; i < 20; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(20);
+                    }
+                    canvas.Paint -= record;
+                }, form =>
+                {
+                    if (form is frmActionSpecifier)
+                    {
+                        Press(form, "btnAddToGroup");
+                    }
+                    else if (form is frmChoosePointGroup)
+                    {
+                        ListBox groups = (ListBox)TestApp.Field(form, "lstPointGroups");
+                        groups.SelectedItems.Add(groups.Items.Cast<AppPointGroup>().First(g => g.GroupName == "Group 3"));
+                        Press(form, "btnOK");
+                    }
+                });
+                Assert.Equal(3, seen.Length);
+                Assert.Equal(new[] { "Group 3", "Group 3" }, new[] { a, b }.Select(p => Assert.Single(p.PointGroups).GroupName));
+                Assert.True(TestApp.Ui(() => canvas.Enabled));
+                Assert.Contains(painted, r => r.Contains(At(a)) && r.Contains(At(b)));
+            }
+            finally
+            {
+                NewPointMode(canvas, "rdoAssignPointAndLastPointToNewGroup");
+            }
+        }
+
         /// <summary>J21: points chosen by region with "Move Selected Points" follow the controller's buttons.</summary>
         [Fact]
         public void PointControllerMovesTheSelectedPointsInEachButtonsDirection()
@@ -590,7 +697,10 @@ namespace PointsOnACanvas.Tests
             Step(() => commands.Close());
         }
 
-        /// <summary>J24: unlicensed, the commands window's draggable shapes stop at 7 on screen.</summary>
+        /// <summary>
+        /// J24: unlicensed, the commands window's draggable shapes stop at 7 on screen; a shape stays
+        /// shown with its new outline after its grip resizes it and after "Change Shape To".
+        /// </summary>
         [Fact]
         public void EighthDraggableShapeIsRefusedWhileUnlicensed()
         {
@@ -616,7 +726,25 @@ namespace PointsOnACanvas.Tests
             Assert.Contains("Question", Assert.Single(asked));
             Assert.Empty(canvas.ReferencePoints);
             Assert.Empty(Message(DialogResult.OK, () => TestApp.Call(commands, "btnDraggableCircle_Click", null, EventArgs.Empty)));
-            Assert.Single(canvas.ReferencePoints);
+            frmElementDragger shape = Assert.Single(canvas.ReferencePoints);
+            Func<Point, bool> shown = p => TestApp.Ui(() =>
+            {
+                Application.DoEvents();
+                return shape.Parent == canvas && shape.Visible && shape.Region.IsVisible(p);
+            });
+            Action<Point, Point> grip = (from, to) => Step(() =>
+            {
+                TestApp.Call(shape, "pictureBox1_MouseDown", shape.PictureBox1, new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
+                TestApp.Call(shape, "pictureBox1_MouseUp", shape.PictureBox1, new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
+            });
+            grip(new Point(35, 20), new Point(5, 5));
+            Assert.Equal(new Size(45, 60), TestApp.Ui(() => shape.Size));
+            Assert.True(shown(new Point(22, 30)), "the resized shape is no longer shown");
+            Step(() => TestApp.Call(shape, "emptyCircleToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.True(shown(new Point(3, 30)), "the empty circle is no longer shown");
+            Assert.False(TestApp.Ui(() => shape.Region.IsVisible(new Point(22, 30))));
+            grip(new Point(0, 0), new Point(80, 80));
+            Assert.Equal(new Size(75, 75), TestApp.Ui(() => shape.Size));
             Step(() => canvas.CloseAllShapes());
             Step(() => commands.Close());
         }

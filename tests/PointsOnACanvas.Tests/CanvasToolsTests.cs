@@ -123,6 +123,11 @@ namespace PointsOnACanvas.Tests
             }
         }
 
+        private static void Press(Form form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
         private static string[] Refused(Action step, List<string> messages)
         {
             return TestApp.Answering(DialogResult.OK, step, f => messages.Add(MessageText(f)));
@@ -341,15 +346,18 @@ namespace PointsOnACanvas.Tests
                     Click(canvas, "workflowToolboxToolStripMenuItem_Click");
                     return Get<frmToolWindowWorkFlow>(canvas, "_toolWindowWorkflow");
                 });
-                TestApp.Answering(DialogResult.OK, () => Click(toolbox, "btnStartWorkFlow_Click"), f =>
+                // Start, then choose the workflow and Accept (the start window's own button).
+                Action start = () =>
                 {
-                    if (f is frmWorkflowStartWindow)
+                    Assert.Single(TestApp.Answering(DialogResult.Cancel, () => Press(toolbox, "btnStartWorkFlow"), f =>
                     {
                         Get<ListView>(f, "listViewWorkflows").Items.Cast<ListViewItem>()
                             .Single(i => ((AppWorkflow)i.Tag).GuidString == workflow.GuidString).Selected = true;
-                        Click(f, "btnAcceptWorkflow_Click");
-                    }
-                });
+                        Press(f, "btnAcceptWorkflow");
+                    }));
+                    Assert.True(TestApp.Ui(() => canvas.Enabled && toolbox.Enabled));
+                };
+                start();
                 Func<string[]> shown = () => TestApp.Ui(() => new[]
                 {
                     canvas.ShowStepDescription1.Text, canvas.ShowStepDescription1.WorkflowDescription.Text, canvas.ShowStepDescription2.WorkflowDescription.Text
@@ -359,6 +367,13 @@ namespace PointsOnACanvas.Tests
                 Assert.Equal(steps[0], shown());
                 DoubleClick(canvas, 50, 50);
                 Assert.Equal(steps[1], shown());
+
+                // Paused, a double-click places a point but keeps the step; Resume goes on.
+                TestApp.Ui(() => Press(toolbox, "btnStandBy"));
+                Assert.True(AppCurrentContext.GetInstance().SelectedWorkflowPaused);
+                DoubleClick(canvas, 55, 55);
+                Assert.Equal(steps[1], shown());
+                TestApp.Ui(() => Press(toolbox, "btnStandBy"));
                 DoubleClick(canvas, 60, 60);
                 Assert.Equal(steps[2], shown());
 
@@ -366,6 +381,13 @@ namespace PointsOnACanvas.Tests
                 string[] seen = TestApp.Answering(DialogResult.OK, () => DoubleClick(canvas, 70, 70), f => messages.Add(MessageText(f)));
                 Assert.EndsWith("Information", Assert.Single(seen));
                 Assert.Contains(AppDefs.ERROR_GUI_WORKFLOW_ENDED_TEXT, messages[0]);
+                Assert.True(TestApp.Ui(() => canvas.ShowStepDescription1.IsDisposed && canvas.ShowStepDescription2.IsDisposed));
+
+                // Started again it begins at the first step; Stop ends it and closes the step windows.
+                start();
+                Assert.Equal(steps[0], shown());
+                TestApp.Ui(() => Press(toolbox, "btnStopWorkFlow"));
+                Assert.Null(AppCurrentContext.GetInstance().SelectedWorkflow);
                 Assert.True(TestApp.Ui(() => canvas.ShowStepDescription1.IsDisposed && canvas.ShowStepDescription2.IsDisposed));
             }
             finally

@@ -34,6 +34,11 @@ namespace PointsOnACanvas.Tests
             return (T)TestApp.Field(target, field);
         }
 
+        private static void Press(object form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
         /// <summary>The text of a message box (Mono keeps it in msgbox_text), or the form's title.</summary>
         private static string MessageText(Form form)
         {
@@ -308,65 +313,85 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J29_WorkflowStepsSortByTheClickedColumnAndSaveInThatOrder()
+        public void J29_WorkflowsAreCreatedSortedEditedAndCreatedAgainInTheManagementWindow()
         {
             var canvas = TestApp.NewCanvas();
-            string wfFile = null;
+            var created = new List<AppWorkflow>();
             try
             {
-                // The workflow toolbox's "Manage" button makes frmWorkflow this way (it shows it modally).
-                frmWorkflow workflows = TestApp.Ui(() =>
+                frmToolWindowWorkFlow toolbox = TestApp.Ui(() =>
                 {
-                    var form = new frmWorkflow();
-                    Assert.True(form.InitializeForm());
-                    form.Show(canvas);
-                    Get<TextBox>(form, "txtWorkflowName").Text = "Fence survey";
-                    Get<TextBox>(form, "txtWorkflowDescription").Text = "Walk the fence";
-                    return form;
+                    Click(canvas, "workflowToolboxToolStripMenuItem_Click");
+                    return Get<frmToolWindowWorkFlow>(canvas, "_toolWindowWorkflow");
                 });
                 var orders = new List<string>();
-                string[] seen = TestApp.Answering(DialogResult.OK, () => Click(workflows, "btnSaveNewWorkflow_Click"), f =>
+                var enabledAfterEachSave = new List<bool>();
+                int stepWindows = 0;
+                // The toolbox's "Manage" button opens the management window modally; every window
+                // is ended by its own buttons.
+                string[] seen = TestApp.Answering(DialogResult.Cancel, () => Press(toolbox, "btnCreateWorkFlow"), f =>
                 {
-                    if (!(f is frmWorkflowCreateEdit) || orders.Count > 0)
+                    if (f is frmWorkflow)
                     {
-                        return;
+                        foreach (string name in new[] { "Fence survey", "Roof survey" })
+                        {
+                            Get<TextBox>(f, "txtWorkflowName").Text = name;
+                            Get<TextBox>(f, "txtWorkflowDescription").Text = "Walk the " + name;
+                            Press(f, "btnSaveNewWorkflow");
+                            enabledAfterEachSave.Add(f.Enabled);
+                            if (name == "Fence survey")
+                            {
+                                Get<ListView>(f, "listViewWorkflows").Items.Cast<ListViewItem>().Single(i => ((AppWorkflow)i.Tag).Name == name).Selected = true;
+                                Press(f, "btnEditSelectedWorkflow");
+                                enabledAfterEachSave.Add(f.Enabled);
+                            }
+                        }
+                        created.AddRange(Get<ListView>(f, "listViewWorkflows").Items.Cast<ListViewItem>().Select(i => (AppWorkflow)i.Tag)
+                            .Where(w => w.Name.EndsWith(" survey")));
+                        Press(f, "btnClose");
                     }
-                    ListView steps = Get<ListView>(f, "listViewWorkflowItems");
-                    Func<string> order = () => string.Join(",", steps.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
-                    foreach (var step in new[] { Tuple.Create("Beta", "3"), Tuple.Create("Charlie", "1"), Tuple.Create("Alpha", "2") })
+                    else if (f is frmWorkflowCreateEdit)
                     {
-                        Get<TextBox>(f, "txtStepName").Text = step.Item1;
-                        Get<TextBox>(f, "txtStepDescription1").Text = step.Item2;
-                        Click(f, "btnAddWorkflowItem_Click");
+                        ListView steps = Get<ListView>(f, "listViewWorkflowItems");
+                        Func<string> order = () => string.Join(",", steps.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                        var added = stepWindows++ == 0 ? new[] { Tuple.Create("Beta", "3"), Tuple.Create("Charlie", "1"), Tuple.Create("Alpha", "2") } : new[] { Tuple.Create("Delta", "4") };
+                        foreach (var step in added)
+                        {
+                            Get<TextBox>(f, "txtStepName").Text = step.Item1;
+                            Get<TextBox>(f, "txtStepDescription1").Text = step.Item2;
+                            Press(f, "btnAddWorkflowItem");
+                        }
+                        orders.Add(order());
+                        if (stepWindows == 1)
+                        {
+                            Press(f, "btnAttachListViewItemSorter");
+                            orders.Add(order());
+                            TestApp.Call(f, "listViewWorkflowItems_ColumnClick", null, new ColumnClickEventArgs(1));
+                            orders.Add(order());
+                            TestApp.Call(f, "listViewWorkflowItems_ColumnClick", null, new ColumnClickEventArgs(2));
+                            orders.Add(order());
+                        }
+                        Press(f, "btnApplicationSettingsSave");
                     }
-                    orders.Add(order());
-                    Click(f, "btnAttachListViewItemSorter_Click");
-                    orders.Add(order());
-                    TestApp.Call(f, "listViewWorkflowItems_ColumnClick", null, new ColumnClickEventArgs(1));
-                    orders.Add(order());
-                    TestApp.Call(f, "listViewWorkflowItems_ColumnClick", null, new ColumnClickEventArgs(2));
-                    orders.Add(order());
-                    Click(f, "btnApplicationSettingsSave_Click");
                 });
-                Assert.Single(seen);
-                Assert.Equal(new[] { "Beta,Charlie,Alpha", "Alpha,Beta,Charlie", "Charlie,Beta,Alpha", "Charlie,Alpha,Beta" }, orders);
+                Assert.Equal(4, seen.Length);
+                Assert.Equal(new[] { true, true, true }, enabledAfterEachSave);
+                Assert.True(TestApp.Ui(() => canvas.Enabled && toolbox.Enabled));
+                Assert.Equal(new[] { "Beta,Charlie,Alpha", "Alpha,Beta,Charlie", "Charlie,Beta,Alpha", "Charlie,Alpha,Beta", "Charlie,Alpha,Beta,Delta", "Delta" }, orders);
 
-                AppWorkflow listed = TestApp.Ui(() => Get<ListView>(workflows, "listViewWorkflows").Items.Cast<ListViewItem>()
-                    .Select(i => (AppWorkflow)i.Tag).Single(w => w.Name == "Fence survey"));
-                wfFile = listed.FilePath;
-                TestApp.Ui(() => workflows.Close());
-
-                AppWorkflow back = new AppGuiFunction().ReadWorkflowObjectFromFile(wfFile);
-                Assert.Equal("Fence survey", back.Name);
-                Assert.Equal("Walk the fence", back.Description);
-                Assert.Equal(listed.GuidString, back.GuidString);
-                Assert.Equal(new[] { "Charlie1", "Alpha2", "Beta3" }, back.WorkFlowItems.Select(i => i.ItemName + i.ItemOrder));
+                Assert.Equal(new[] { "Fence survey", "Roof survey" }, created.Select(w => w.Name).OrderBy(n => n));
+                AppWorkflow back = new AppGuiFunction().ReadWorkflowObjectFromFile(created.Single(w => w.Name == "Fence survey").FilePath);
+                Assert.Equal("Walk the Fence survey", back.Description);
+                Assert.Equal(created.Single(w => w.Name == "Fence survey").GuidString, back.GuidString);
+                Assert.Equal(new[] { "Charlie1", "Alpha2", "Beta3", "Delta4" }, back.WorkFlowItems.Select(i => i.ItemName + i.ItemOrder));
+                Assert.Equal(new[] { "Delta1" }, new AppGuiFunction().ReadWorkflowObjectFromFile(created.Single(w => w.Name == "Roof survey").FilePath)
+                    .WorkFlowItems.Select(i => i.ItemName + i.ItemOrder));
             }
             finally
             {
-                if (wfFile != null)
+                foreach (AppWorkflow workflow in created)
                 {
-                    File.Delete(wfFile);
+                    File.Delete(workflow.FilePath);
                 }
             }
         }

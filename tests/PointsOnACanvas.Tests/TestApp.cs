@@ -91,6 +91,7 @@ namespace PointsOnACanvas.Tests
         /// <summary>
         /// Runs a step that opens modal dialogs (messages, questions, the program's own dialogs),
         /// answering each with the given result, and returns the titles of the dialogs it saw.
+        /// A dialog that fill has ended through its own buttons is left as it is.
         /// </summary>
         public static string[] Answering(DialogResult answer, Action step, Action<Form> fill = null)
         {
@@ -137,14 +138,18 @@ namespace PointsOnACanvas.Tests
                         }
                         foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                         {
-                            if (form.Modal && form.Visible)
+                            // A dialog that waits on a dialog of its own is disabled until that one ends.
+                            if (form.Modal && form.Visible && form.Enabled)
                             {
                                 _seen.Add(form.Text);
                                 if (_fill != null)
                                 {
                                     _fill(form);
                                 }
-                                form.DialogResult = _answer.Value;
+                                if (form.Visible)
+                                {
+                                    form.DialogResult = _answer.Value;
+                                }
                             }
                         }
                     }));
