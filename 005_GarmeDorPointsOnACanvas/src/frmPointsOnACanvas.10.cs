@@ -767,6 +767,8 @@ namespace GarmeDor.PointsOnACanvas
         {
             _draggablePictures.Remove(draggablePicture);
             this.Controls.Remove(draggablePicture);
+            // Disposed, so a mouse move still pending for it (under Mono) does not reach it.
+            draggablePicture.Dispose();
             this.Invalidate();
         }
 
@@ -785,12 +787,14 @@ namespace GarmeDor.PointsOnACanvas
                 }
             }
 
-            // Each picture is dropped from both the tracking list and the form. Only pictures that
-            // are direct children of the form are found.
+            // Each picture is dropped from both the tracking list and the form, and disposed so that
+            // a pending mouse move (under Mono) does not reach it. Only pictures that are direct
+            // children of the form are found.
             foreach (ucDraggablePicture draggablePicture in cToRemove)
             {
                 _draggablePictures.Remove(draggablePicture);
                 this.Controls.Remove(draggablePicture);
+                draggablePicture.Dispose();
             }
 
             this.Invalidate();

@@ -110,6 +110,9 @@ namespace GarmeDor.PointsOnACanvas
                 this.dataGridView1.Columns.Add(_column1);
                 this.dataGridView1.Columns.Add(_column2);
                 this.dataGridView1.Columns.Add(_column3);
+                // Under Mono a binding context made lazily by the first combo that binds makes
+                // the grid commit that combo's text before its names are shown.
+                this.BindingContext = new BindingContext();
             }
 
             catch (Exception e)
@@ -309,7 +312,7 @@ namespace GarmeDor.PointsOnACanvas
                 {
                     if (row.Cells[0].Value != null)
                     {
-                        AppClickedPoint checkPoint = (AppClickedPoint)row.Cells[0].Value;
+                        AppClickedPoint checkPoint = PointInCell(row.Cells[0]);
                         if (CheckIfAppClickedPointIsUsedInGridView(lvItemsToRemove, checkPoint) == true)
                         {
                             appClickedPointIsInUse = true;
@@ -318,7 +321,7 @@ namespace GarmeDor.PointsOnACanvas
 
                     if (row.Cells[1].Value != null)
                     {
-                        AppClickedPoint checkPoint = (AppClickedPoint)row.Cells[1].Value;
+                        AppClickedPoint checkPoint = PointInCell(row.Cells[1]);
                         if (CheckIfAppClickedPointIsUsedInGridView(lvItemsToRemove, checkPoint) == true)
                         {
                             appClickedPointIsInUse = true;
@@ -370,6 +373,16 @@ namespace GarmeDor.PointsOnACanvas
                 // Handle the error.
                 error.HandleError(true, false);
             }
+        }
+
+        /// <summary>
+        /// The point chosen in a Point 1 / Point 2 cell. Under Mono the cell holds the chosen
+        /// name (the combo's text) rather than the "Value" member.
+        /// </summary>
+        private AppClickedPoint PointInCell(DataGridViewCell cell)
+        {
+            string chosenName = cell.Value as string;
+            return chosenName == null ? (AppClickedPoint)cell.Value : _availablePoints.Find(p => p.PointName == chosenName);
         }
 
         /// <summary>
@@ -456,8 +469,8 @@ namespace GarmeDor.PointsOnACanvas
                 // Measurements column already holds.
                 if (row.Cells[0].Value != null)
                 {
-                    AppClickedPoint checkPoint1 = (AppClickedPoint)row.Cells[0].Value;
-                    AppClickedPoint checkPoint2 = (AppClickedPoint)row.Cells[1].Value;
+                    AppClickedPoint checkPoint1 = PointInCell(row.Cells[0]);
+                    AppClickedPoint checkPoint2 = PointInCell(row.Cells[1]);
 
                     // A row whose two cells hold the same point gets a fixed message instead of a
                     // distance.
@@ -581,11 +594,11 @@ namespace GarmeDor.PointsOnACanvas
                         for (int j = i + 1; j < selectedRows.Count; j++)
                         {
                             DataGridViewRow firstRow = selectedRows[i];
-                            AppClickedPoint firstRowPoint1 = (AppClickedPoint) firstRow.Cells[0].Value;
-                            AppClickedPoint firstRowPoint2 = (AppClickedPoint)firstRow.Cells[1].Value;
+                            AppClickedPoint firstRowPoint1 = PointInCell(firstRow.Cells[0]);
+                            AppClickedPoint firstRowPoint2 = PointInCell(firstRow.Cells[1]);
                             DataGridViewRow secondRow = selectedRows[j];
-                            AppClickedPoint secondRowPoint1 = (AppClickedPoint)secondRow.Cells[0].Value;
-                            AppClickedPoint secondRowPoint2 = (AppClickedPoint)secondRow.Cells[1].Value;
+                            AppClickedPoint secondRowPoint1 = PointInCell(secondRow.Cells[0]);
+                            AppClickedPoint secondRowPoint2 = PointInCell(secondRow.Cells[1]);
 
                             string lineName1 = firstRowPoint1.PointName + " - " + firstRowPoint2.PointName;
                             string lineName2 = secondRowPoint1.PointName + " - " + secondRowPoint2.PointName;

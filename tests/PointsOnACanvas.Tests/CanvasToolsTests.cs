@@ -241,24 +241,32 @@ namespace PointsOnACanvas.Tests
             Assert.Equal(new[] { a.PointName, b.PointName, c.PointName },
                 TestApp.Ui(() => Get<ListView>(window, "lstViewAvailablePoints").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray()));
 
+            // Each line's points are picked in the grid's Point 1 / Point 2 drop-downs, in the new row.
             string[] measured = TestApp.Ui(() =>
             {
                 DataGridView grid = Get<DataGridView>(window, "dataGridView1");
-                foreach (var line in new[] { new[] { a, b }, new[] { b, c } })
+                AppClickedPoint[] available = { a, b, c };
+                foreach (var line in new[] { new[] { a, b }, new[] { b, c }, new[] { c, c } })
                 {
-                    DataGridViewRow row = grid.Rows[grid.Rows.Add()];
-                    row.Cells[0].Value = line[0];
-                    row.Cells[1].Value = line[1];
+                    int row = grid.NewRowIndex;
+                    for (int cell = 0; cell < 2; cell++)
+                    {
+                        grid.CurrentCell = grid.Rows[row].Cells[cell];
+                        grid.BeginEdit(false);
+                        ((ComboBox)grid.EditingControl).SelectedIndex = Array.IndexOf(available, line[cell]);
+                        grid.EndEdit();
+                    }
                 }
+                grid.CurrentCell = grid.Rows[0].Cells[2];
                 grid.Rows[0].Selected = true;
                 grid.Rows[1].Selected = true;
-                TestApp.Call(window, "dataGridView1_SelectionChanged", null, EventArgs.Empty);
-                return new[] { (string)grid.Rows[0].Cells[2].Value, (string)grid.Rows[1].Cells[2].Value };
+                return Enumerable.Range(0, 3).Select(i => (string)grid.Rows[i].Cells[2].Value).ToArray();
             });
             Assert.Equal(new[]
             {
                 "Distance between " + a.PointName + " and " + b.PointName + " is: trial pixel(s)",
-                "Distance between " + b.PointName + " and " + c.PointName + " is: trial pixel(s)"
+                "Distance between " + b.PointName + " and " + c.PointName + " is: trial pixel(s)",
+                "The points are the same!"
             }, measured);
 
             string report = TestApp.Ui(() =>
@@ -273,7 +281,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J25_DraggablePictureShowsTheChosenImageAndIsRemovedFromItsMenuOrByDelete()
+        public void J25_DraggablePictureShowsTheChosenImageAndIsRemovedFromItsMenusOrByDelete()
         {
             frmPointsOnACanvas canvas = TestApp.NewCanvas();
             string gif = Path.Combine(TestApp.Home, "t3-picture.gif");
@@ -311,9 +319,30 @@ namespace PointsOnACanvas.Tests
                 Assert.Equal(file.GetPixel(15, 10).ToArgb(), shown.GetPixel(15, 10).ToArgb());
             }
 
-            TestApp.Ui(() => Click(picture, "removeThisPictureToolStripMenuItem_Click"));
+            // A mouse move that Mono still delivers to a removed picture that has a window.
+            Action<Control> mouseMoveArrives = control => TestApp.Ui(() =>
+            {
+                if (!control.IsDisposed)
+                {
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(control, new object[] { Message.Create(control.Handle, 0x0200, IntPtr.Zero, (IntPtr)((10 << 16) | 10)) });
+                }
+            });
+
+            TestApp.Ui(() => Get<ToolStripMenuItem>(picture, "removeThisPictureToolStripMenuItem").PerformClick());
             Assert.False(TestApp.Ui(() => canvas.Controls.Contains(picture)));
             Assert.DoesNotContain(picture, Get<List<ucDraggablePicture>>(canvas, "_draggablePictures"));
+            mouseMoveArrives(picture);
+
+            // "Remove All Draggable Pictures" from one picture's menu removes every picture.
+            ucDraggablePicture[] several = { add(), add(), add() };
+            TestApp.Ui(() => Get<ToolStripMenuItem>(several[1], "removeAllDraggablePicturesToolStripMenuItem").PerformClick());
+            Assert.Empty(TestApp.Ui(() => canvas.Controls.OfType<ucDraggablePicture>().ToList()));
+            Assert.Empty(Get<List<ucDraggablePicture>>(canvas, "_draggablePictures"));
+            foreach (ucDraggablePicture removed in several)
+            {
+                mouseMoveArrives(removed);
+            }
 
             // The Delete key asks first: Cancel keeps the picture, OK removes it.
             ucDraggablePicture other = add();
