@@ -396,7 +396,7 @@ namespace GarmeDor.PointsOnACanvas
                         {
                             object o = hashTableSettings[AppDefs.INTERPRETATION_SETTINGS_INTERPRETATION_MODE];
                             // The stored text is matched against the enum member names, ignoring
-                            // case. Any other value, or a missing entry, leaves
+                            // case. An unknown value, or a missing entry, leaves
                             // UnitOfMeasurementInterpretation at whatever the context already
                             // held.
                             if (o.ToString().ToUpper().Equals(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.UNIT_OF_MEASUREMENT_100TH_INCHES.ToString().ToUpper()))
@@ -412,6 +412,11 @@ namespace GarmeDor.PointsOnACanvas
                             if (o.ToString().ToUpper().Equals(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.UNIT_OF_MEASUREMENT_CENTIMETRES.ToString().ToUpper()))
                             {
                                 AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION.UNIT_OF_MEASUREMENT_CENTIMETRES;
+                            }
+                            else
+                            {
+                                // The rounding modes the settings menu writes.
+                                AppCurrentContext.GetInstance().UnitOfMeasurementInterpretation = (AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION)Enum.Parse(typeof(AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION), o.ToString(), true);
                             }
                         }
                         catch

@@ -188,11 +188,16 @@ namespace GarmeDor.PointsOnACanvas
 
         /// <summary>
         /// This must run before FormClosed so the context holds current values when the settings
-        /// are saved.
+        /// are saved. Under Mono, Application.Exit raises FormClosing but never FormClosed, so an
+        /// exit saves the canvas settings here.
         /// </summary>
         private void frmPointsOnACanvas_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.GetCurrentSettingsInCurrentContextVariables();
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+            {
+                frmPointsOnACanvas_FormClosed(sender, null);
+            }
         }
 
 

@@ -749,7 +749,10 @@ namespace PointsOnACanvas.Tests
             Step(() => commands.Close());
         }
 
-        /// <summary>J4: closing a canvas asks, writes the canvas settings file, and the next canvas reads it back.</summary>
+        /// <summary>
+        /// J4: closing a canvas asks, writes the canvas settings file, and the next canvas reads it
+        /// back; a canvas still open when the program exits saves its settings too.
+        /// </summary>
         [Fact]
         public void ClosedCanvasSavesItsSettingsForTheNextCanvas()
         {
@@ -786,12 +789,35 @@ namespace PointsOnACanvas.Tests
                 Assert.Equal(AppDefs.POINTS_ON_A_CANVAS_UNIT.CENTIMETERS, next.SystemUnit);
                 Assert.Equal(AppDefs.CHOOSE_USER_INTERFACE.COMPLEX_INTERFACE, TestApp.Field(next, "_chooseUserInterface"));
                 Assert.Equal(60, TestApp.Ui(() => ((TrackBar)TestApp.Field(next, "trackBarOpacity")).Value));
+
+                // Still open at Exit: its own size, place and grid are saved and the next canvas has the grid.
+                Step(() =>
+                {
+                    next.Bounds = new Rectangle(100, 50, 600, 400);
+                    TestApp.Call(next, "gridShowHideGridToolStripMenuItem_Click", null, EventArgs.Empty);
+                });
+                TestApp.ClosingForExit(next);
+                lines = File.ReadAllLines(file);
+                Assert.Contains("CANVAS.SIZE.WIDTH=600", lines);
+                Assert.Contains("CANVAS.SIZE.HEIGHT=400", lines);
+                Assert.Contains("CANVAS.LOCATION.X=100", lines);
+                Assert.Contains("CANVAS.LOCATION.Y=50", lines);
+                Assert.Contains("CANVAS.GRID.ACTIVATED=True", lines);
+                Step(() => next.Hide());
+                next = TestApp.NewCanvas();
+                _canvases.Add(next);
+                Assert.True((bool)TestApp.Field(next, "_gridOn"));
+                Assert.Equal(AppDefs.CHOOSE_USER_INTERFACE.COMPLEX_INTERFACE, TestApp.Field(next, "_chooseUserInterface"));
             }
             finally
             {
                 // Back to the first-start settings for the canvases of other tests.
                 Step(() =>
                 {
+                    if ((bool)TestApp.Field(next, "_gridOn"))
+                    {
+                        TestApp.Call(next, "gridShowHideGridToolStripMenuItem_Click", null, EventArgs.Empty);
+                    }
                     TestApp.Call(next, "switchToSimpleInterfaceToolStripMenuItem_Click", null, EventArgs.Empty);
                     TestApp.Call(next, "pixelsToolStripMenuItem_Click", null, EventArgs.Empty);
                     TestApp.Call(next, "defaultBackgroundColorToolStripMenuItem_Click", null, EventArgs.Empty);

@@ -778,5 +778,48 @@ namespace PointsOnACanvas.Tests
                 }
             }
         }
+
+        [Fact]
+        public void J46_EachInterpretationChoiceIsChosenAgainAfterExitAndANewStart()
+        {
+            frmMain main = TestApp.Main;
+            AppCurrentContext context = AppCurrentContext.GetInstance();
+            var interpretation = context.UnitOfMeasurementInterpretation;
+            string file = WorkingFile(AppDefs.FILES_INTERPRETATION_SETTINGS_FILE);
+            string saved = File.Exists(file) ? File.ReadAllText(file) : null;
+            ToolStripMenuItem[] items = TestApp.Ui(() => Get<ToolStripMenuItem>(main, "unitOfMeasurementInterpretationToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>().ToArray());
+            try
+            {
+                foreach (ToolStripMenuItem item in items)
+                {
+                    TestApp.Ui(() => item.PerformClick());
+                    TestApp.ClosingForExit(main);
+                    // What the context held before is not what the new start must find.
+                    context.UnitOfMeasurementInterpretation = (AppDefs.UNIT_OF_MEASUREMENT_INTERPRETATION)items.First(i => i != item).Tag;
+                    TestApp.StartAgain();
+                    Assert.Equal(item.Tag, context.UnitOfMeasurementInterpretation);
+                }
+            }
+            finally
+            {
+                TestApp.Ui(() =>
+                {
+                    context.UnitOfMeasurementInterpretation = interpretation;
+                    foreach (ToolStripMenuItem item in items)
+                    {
+                        item.Checked = item.Tag.Equals(interpretation);
+                    }
+                    Get<NotifyIcon>(main, "notifyIcon1").Visible = true;
+                });
+                if (saved == null)
+                {
+                    File.Delete(file);
+                }
+                else
+                {
+                    File.WriteAllText(file, saved);
+                }
+            }
+        }
     }
 }

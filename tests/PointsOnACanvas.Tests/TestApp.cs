@@ -34,16 +34,49 @@ namespace PointsOnACanvas.Tests
             }
         }
 
+        private static Thread RunMain(string[] arguments)
+        {
+            MethodInfo main = typeof(frmMain).Assembly.GetType("GarmeDor.PointsOnACanvas.Program")
+                .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            Thread ui = new Thread(() => main.Invoke(null, new object[] { arguments }));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            return ui;
+        }
+
+        /// <summary>
+        /// A new start in the tray: Program.Main reads the settings files into the program's
+        /// context as at any start; then that start's main window and message loop are ended.
+        /// </summary>
+        public static void StartAgain()
+        {
+            frmMain running = Main;
+            Thread again = RunMain(new[] { "tray" });
+            DateTime until = DateTime.Now.AddSeconds(30);
+            while ((AppInterceptKeysOperations.MainForm == running || !AppInterceptKeysOperations.MainForm.IsHandleCreated) && DateTime.Now < until)
+            {
+                Thread.Sleep(100);
+            }
+            frmMain started = AppInterceptKeysOperations.MainForm;
+            AppInterceptKeysOperations.MainForm = running;
+            Assert.NotSame(running, started);
+            started.Invoke((Action)Application.ExitThread);
+            Assert.True(again.Join(10000), "the new start did not end");
+        }
+
+        /// <summary>What Application.Exit does to each open form under Mono: FormClosing only.</summary>
+        public static void ClosingForExit(Form form)
+        {
+            Ui(() => typeof(Form).GetMethod("FireClosingEvents", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { CloseReason.ApplicationExitCall, false }));
+        }
+
         private static void Start()
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, "config"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, "data"));
-            MethodInfo main = typeof(frmMain).Assembly.GetType("GarmeDor.PointsOnACanvas.Program")
-                .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-            Thread ui = new Thread(() => main.Invoke(null, new object[] { new string[0] }));
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.IsBackground = true;
-            ui.Start();
+            Thread ui = RunMain(new string[0]);
             DateTime until = DateTime.Now.AddSeconds(60);
             while ((AppInterceptKeysOperations.MainForm == null || !AppInterceptKeysOperations.MainForm.IsHandleCreated) && DateTime.Now < until)
             {
