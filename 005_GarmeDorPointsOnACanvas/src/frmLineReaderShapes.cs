@@ -958,7 +958,7 @@ namespace GarmeDor.PointsOnACanvas
             {
                 // Any failure to open the browser is ignored so a broken link never interrupts the
                 // user.
-                System.Diagnostics.Process.Start("http://www.raldenor.com/ScreenShapes/");
+                GarmeDor.PrimaryProjects.AppGeneralOperations.OpenWithDesktop("http://www.raldenor.com/ScreenShapes/");
             }
             catch
             {

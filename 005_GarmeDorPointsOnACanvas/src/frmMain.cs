@@ -447,7 +447,7 @@ namespace GarmeDor.PointsOnACanvas
         {
             try
             {
-                System.Diagnostics.Process.Start(page);
+                AppGeneralOperations.OpenWithDesktop(page);
             }
             catch (Exception ex)
             {
@@ -555,7 +555,7 @@ namespace GarmeDor.PointsOnACanvas
             {
                 string helpFile = Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "Help");
                 helpFile = Path.Combine(helpFile, AppDefs.SOURCEAPPLICATION_HELP_FILE);
-                System.Diagnostics.Process.Start(helpFile);
+                AppGeneralOperations.OpenWithDesktop(helpFile);
             }
             catch (Exception ex)
             {

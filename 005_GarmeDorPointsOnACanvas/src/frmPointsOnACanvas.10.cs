@@ -829,8 +829,8 @@ namespace GarmeDor.PointsOnACanvas
 
         /// <summary>
         /// The help file path is the working folder, then a "Help" subfolder, then the file name.
-        /// Process.Start opens it with the program associated with its type, and a missing file or
-        /// association lands in the catch.
+        /// The desktop opens it with the program associated with its type; an opener that cannot
+        /// be started lands in the catch.
         /// </summary>
         private void  openHelpFilesToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -839,7 +839,7 @@ namespace GarmeDor.PointsOnACanvas
                 string WrkFolder = AppPrimaryCurrentContext.GetInstance().WorkingFolder;
                 String helpFile = Path.Combine(WrkFolder, "Help");
                 helpFile = Path.Combine(helpFile, AppDefs.SOURCEAPPLICATION_HELP_FILE);
-                System.Diagnostics.Process.Start(helpFile);
+                AppGeneralOperations.OpenWithDesktop(helpFile);
             }
             catch (Exception ex)
             {

@@ -222,9 +222,9 @@ namespace GarmeDor.PointsOnACanvas
         {
             try
             {
-                // Passing a folder path to Process.Start opens it in the shell. A missing folder
-                // throws, and the catch below reports it.
-                System.Diagnostics.Process.Start(this.txtFolderName.Text);
+                // The desktop opens the folder. An opener that cannot be started throws, and the
+                // catch below reports it.
+                AppGeneralOperations.OpenWithDesktop(this.txtFolderName.Text);
             }
             catch (Exception ex)
             {

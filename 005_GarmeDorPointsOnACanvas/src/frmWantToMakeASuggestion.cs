@@ -52,7 +52,7 @@ namespace GarmeDor.PointsOnACanvas
             {
                 // Both links open the same feedback page, so a change to the address has to be
                 // made in this handler and in the one for the measurement tool link.
-                Process.Start("http://www.feedback-portal.example/connect/feedback.aspx");
+                AppGeneralOperations.OpenWithDesktop("http://www.feedback-portal.example/connect/feedback.aspx");
             }
             catch (Exception ex)
             {
@@ -71,7 +71,7 @@ namespace GarmeDor.PointsOnACanvas
         {
             try
             {
-                Process.Start("http://www.feedback-portal.example/connect/feedback.aspx");
+                AppGeneralOperations.OpenWithDesktop("http://www.feedback-portal.example/connect/feedback.aspx");
             }
             catch (Exception ex)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 
 namespace GarmeDor.PrimaryProjects
@@ -50,6 +51,28 @@ namespace GarmeDor.PrimaryProjects
         }
 
         #endregion Colour helpers
+
+        #region Desktop helpers
+
+        /// <summary>
+        /// Opens a document, a folder or a web page with the desktop's program for it: on Windows
+        /// through Process.Start as before, elsewhere through xdg-open, since Mono hands no
+        /// document or address to the desktop's opener. Throws, as Process.Start does, when the
+        /// opener cannot be started.
+        /// </summary>
+        public static void OpenWithDesktop(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                Process.Start(target);
+            }
+            else
+            {
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + target + "\"") { UseShellExecute = false });
+            }
+        }
+
+        #endregion Desktop helpers
 
         #region Properties
 

@@ -673,11 +673,18 @@ namespace PointsOnACanvas.Tests
             Assert.True(File.Exists(help), help + " is missing; Program.Main copies it from " + Path.Combine(Application.StartupPath, "Help"));
             Assert.Contains("<html", File.ReadAllText(help).ToLowerInvariant());
 
-            // Without a browser under Xvfb the page cannot be shown; then only the help error appears.
+            // The canvas's and the main window's Help menus hand the page to the desktop's opener.
+            Assert.Equal(new[] { help, help }, TestApp.WithOpener(true, () => Assert.Empty(TestApp.Answering(DialogResult.OK, () =>
+            {
+                Click(canvas, "openHelpFilesToolStripMenuItem_Click");
+                Click(TestApp.Main, "openHelpFileToolStripMenuItem_Click");
+            }))));
+
+            // Without any opener only the help error appears, and the program goes on.
             var messages = new List<string>();
-            string[] seen = TestApp.Answering(DialogResult.OK, () => Click(canvas, "openHelpFilesToolStripMenuItem_Click"), f => messages.Add(MessageText(f)));
-            Assert.True(seen.Length <= 1);
-            Assert.All(messages, m => Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_OPEN_THE_HELP_FILE_FOR_THE_APPLICATION_TEXT, m));
+            TestApp.WithOpener(false, () => Assert.Single(TestApp.Answering(DialogResult.OK, () => Click(canvas, "openHelpFilesToolStripMenuItem_Click"), f => messages.Add(MessageText(f)))));
+            Assert.Contains(AppPrimaryDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_OPEN_THE_HELP_FILE_FOR_THE_APPLICATION_TEXT, messages[0]);
+            Assert.True(TestApp.Ui(() => canvas.Visible && canvas.Enabled));
         }
 
         [Fact]

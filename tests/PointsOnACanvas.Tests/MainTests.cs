@@ -13,7 +13,7 @@ using Xunit;
 
 namespace PointsOnACanvas.Tests
 {
-    /// <summary>J1-J3, J42, J45: the main window, its control panel, tray start, licence window, version check.</summary>
+    /// <summary>J1-J3, J42, J44, J45: the main window, its control panel, tray start, licence window, version check.</summary>
     public class MainTests
     {
         [Fact]
@@ -103,14 +103,45 @@ namespace PointsOnACanvas.Tests
             try
             {
                 Thread.Sleep(1500);
-                Assert.Equal(new[] { AppPrimaryDefs.APPLICATION_NAME + " - Question" }, CheckFromMenu(main));
+                Assert.Equal(new[] { AppPrimaryDefs.APPLICATION_NAME + " - Question" }, CheckFromMenu(main, DialogResult.Cancel));
+                // Yes to the question hands the download page to the desktop's opener.
+                Assert.Equal(new[] { AppDefs.APPLICATION_DOWNLOAD_WEB_PAGE }, TestApp.WithOpener(true, () => CheckFromMenu(main, DialogResult.OK)));
             }
             finally
             {
                 server.Kill();
                 server.WaitForExit();
             }
-            Assert.Single(CheckFromMenu(main), t => t.EndsWith("Error"));
+            Assert.Single(CheckFromMenu(main, DialogResult.Cancel), t => t.EndsWith("Error"));
+        }
+
+        /// <summary>J44 and the shapes windows: their links and "Open folder" reach the desktop's opener.</summary>
+        [Fact]
+        public void SuggestionLinksShapesPageAndShapesFolderOpenOnTheDesktop()
+        {
+            var main = TestApp.Main;
+            frmPointsOnACanvas canvas = TestApp.NewCanvas();
+            string[] opened = TestApp.WithOpener(true, () => Assert.Empty(TestApp.Answering(DialogResult.Cancel, () =>
+            {
+                object suggestion = TestApp.Field(main, "_wantToMakeASuggestion");
+                TestApp.Call(suggestion, "lblANewFeature_LinkClicked", null, null);
+                TestApp.Call(suggestion, "lblANewMeasurementTool_LinkClicked", null, null);
+                TestApp.Call(canvas, "draggableShapesWindowToolStripMenuItem_Click", null, EventArgs.Empty);
+                Form shapes = canvas.OwnedForms.OfType<frmLineReaderShapes>().Last();
+                TestApp.Call(shapes, "lnkScreenShapesAndControls_LinkClicked", null, null);
+                shapes.Close();
+                using (frmShapeProperties properties = new frmShapeProperties())
+                {
+                    Assert.True(properties.InitializeForm());
+                    TestApp.Call(properties, "btnOpenFolder_Click", null, EventArgs.Empty);
+                }
+                canvas.Hide();
+            })));
+            Assert.Equal(new[]
+            {
+                "http://www.feedback-portal.example/connect/feedback.aspx", "http://www.feedback-portal.example/connect/feedback.aspx",
+                "http://www.raldenor.com/ScreenShapes/", AppCurrentContext.GetInstance().FolderUserDefinedShapes
+            }, opened);
         }
 
         private static string RepositoryRoot([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
@@ -118,9 +149,9 @@ namespace PointsOnACanvas.Tests
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(thisFile), "..", ".."));
         }
 
-        private static string[] CheckFromMenu(frmMain main)
+        private static string[] CheckFromMenu(frmMain main, DialogResult answer)
         {
-            return TestApp.Answering(DialogResult.Cancel, () =>
+            return TestApp.Answering(answer, () =>
             {
                 TestApp.Call(main, "checkForNewVersionToolStripMenuItem_Click", null, EventArgs.Empty);
                 DateTime until = DateTime.Now.AddSeconds(30);

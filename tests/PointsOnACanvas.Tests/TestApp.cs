@@ -65,6 +65,46 @@ namespace PointsOnACanvas.Tests
             Assert.True(again.Join(10000), "the new start did not end");
         }
 
+        /// <summary>
+        /// Runs a step with, as the only program on the PATH, a stand-in for the desktop's opener
+        /// (xdg-open) that records each target it is handed, or with no opener at all; returns
+        /// the recorded targets.
+        /// </summary>
+        public static string[] WithOpener(bool present, Action step)
+        {
+            string folder = Path.Combine(Home, "opener-" + Guid.NewGuid().ToString("N"));
+            string record = Path.Combine(folder, "opened.txt");
+            Directory.CreateDirectory(folder);
+            if (present)
+            {
+                string opener = Path.Combine(folder, "xdg-open");
+                File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" >> '" + record + "'\n");
+                System.Diagnostics.Process.Start("chmod", "+x " + opener).WaitForExit();
+            }
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder);
+            try
+            {
+                step();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            // The opener runs on its own; wait until what it records stops growing.
+            string[] opened = new string[0];
+            for (DateTime until = DateTime.Now.AddSeconds(5); DateTime.Now < until; Thread.Sleep(300))
+            {
+                string[] now = File.Exists(record) ? File.ReadAllLines(record) : new string[0];
+                if (now.Length > 0 && now.Length == opened.Length)
+                {
+                    break;
+                }
+                opened = now;
+            }
+            return opened;
+        }
+
         /// <summary>What Application.Exit does to each open form under Mono: FormClosing only.</summary>
         public static void ClosingForExit(Form form)
         {
