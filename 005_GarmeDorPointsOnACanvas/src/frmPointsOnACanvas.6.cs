@@ -583,6 +583,9 @@ namespace GarmeDor.PointsOnACanvas
         {
             lblCurrentWidth.Text = "W:" + base.Width.ToString();
             lblCurrentHeight.Text = "H:" + base.Height.ToString();
+            // Under Mono a hidden anchored panel is not moved with the canvas, so the coordinates
+            // panel is kept at the right edge here, shown or not.
+            pnlCoordinates.Left = base.ClientSize.Width - pnlCoordinates.Width;
 
             if(_toolWindowCommandsSecond != null)
             {                

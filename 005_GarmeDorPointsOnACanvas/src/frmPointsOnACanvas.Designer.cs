@@ -1790,8 +1790,7 @@ namespace GarmeDor.PointsOnACanvas
             // 
             // pnlBottomTips
             // 
-            this.pnlBottomTips.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlBottomTips.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlBottomTips.BackColor = System.Drawing.Color.Transparent;
             this.pnlBottomTips.ContextMenuStrip = this.ctxTips;
             this.pnlBottomTips.Controls.Add(this.btnTipsLast);

@@ -557,15 +557,36 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J38_HintsWrapAroundAndTheHintsWindowListsAllButTheFirst()
+        public void J38_HintsBarAndCoordinatesSitAtTheEdgesAfterASwitchAndTheHintsWrapAround()
         {
             AppCurrentContext context = AppCurrentContext.GetInstance();
             int position = context.TipsPosition;
             List<string> tips = context.Tips;
             Assert.True(tips.Count > 2);
-            frmPointsOnACanvas canvas = Canvas(true);
+            frmPointsOnACanvas canvas = Canvas(false);
             try
             {
+                // Resized in the simple interface (from the panel's size, then with the grip), the
+                // complex interface shows the bar along the bottom edge and the coordinates at the right.
+                Panel bar = Get<Panel>(canvas, "pnlBottomTips"), coordinates = Get<Panel>(canvas, "pnlCoordinates");
+                Func<Rectangle[]> expected = () => new[] { new Rectangle(0, canvas.ClientSize.Height - bar.Height, canvas.ClientSize.Width, bar.Height), new Rectangle(canvas.ClientSize.Width - coordinates.Width, coordinates.Top, coordinates.Width, coordinates.Height) };
+                Func<Rectangle[]> shown = () => new[] { bar.Visible ? bar.Bounds : Rectangle.Empty, coordinates.Visible ? coordinates.Bounds : Rectangle.Empty };
+                TestApp.Ui(() =>
+                {
+                    canvas.Size = new Size(1000, 700);
+                    Get<Button>(canvas, "btnChangeToComplexInterface").PerformClick();
+                });
+                Assert.Equal(TestApp.Ui(expected), TestApp.Ui(shown));
+                TestApp.Ui(() =>
+                {
+                    Click(canvas, "switchToSimpleInterfaceToolStripMenuItem_Click");
+                    TestApp.Call(canvas, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                    TestApp.Call(canvas, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, -190, -90, 0));
+                    Get<Button>(canvas, "btnChangeToComplexInterface").PerformClick();
+                });
+                Assert.Equal(new Size(800, 600), TestApp.Ui(() => canvas.Size));
+                Assert.Equal(TestApp.Ui(expected), TestApp.Ui(shown));
+
                 Func<string, Tuple<int, string>> press = button => TestApp.Ui(() =>
                 {
                     Click(canvas, button);
