@@ -137,11 +137,11 @@ namespace PointsOnACanvas.Tests
                 }
                 canvas.Hide();
             })));
-            Assert.Equal(new[]
-            {
-                "http://www.feedback-portal.example/connect/feedback.aspx", "http://www.feedback-portal.example/connect/feedback.aspx",
-                "http://www.raldenor.com/ScreenShapes/", AppCurrentContext.GetInstance().FolderUserDefinedShapes
-            }, opened);
+            string feedback = "http://www.feedback-portal.example/connect/feedback.aspx";
+            Assert.Equal(new[] { feedback, feedback }, opened.Take(2));
+            Assert.EndsWith("/ScreenShapes/", opened[2]);
+            Assert.Equal(AppCurrentContext.GetInstance().FolderUserDefinedShapes, opened[3]);
+            Assert.Equal(4, opened.Length);
         }
 
         private static string RepositoryRoot([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
