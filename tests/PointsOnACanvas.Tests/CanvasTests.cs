@@ -272,6 +272,14 @@ namespace PointsOnACanvas.Tests
             ((Button)TestApp.Field(form, button)).PerformClick();
         }
 
+        /// <summary>Selects a group in the group window and presses its OK button.</summary>
+        private static void ChooseGroup(Form form, string group)
+        {
+            ListBox groups = (ListBox)TestApp.Field(form, "lstPointGroups");
+            groups.SelectedItems.Add(groups.Items.Cast<AppPointGroup>().First(g => g.GroupName == group));
+            Press(form, "btnOK");
+        }
+
         #endregion
 
         /// <summary>J5, J9, J11: points by double-click, grouped in pairs, and their distances.</summary>
@@ -299,12 +307,8 @@ namespace PointsOnACanvas.Tests
                 // ended by its OK button; the canvas takes input again after each.
                 foreach (var pair in new[] { Tuple.Create(a, "Group 1"), Tuple.Create(b, "Group 1"), Tuple.Create(c, "Group 1"), Tuple.Create(d, "Group 2"), Tuple.Create(e, "Group 2") })
                 {
-                    Assert.Single(Expect<frmChoosePointGroup>(DialogResult.Cancel, () => PointMenu(canvas, pair.Item1, "modifyPointGroupsToolStripMenuItem_Click"), form =>
-                    {
-                        ListBox groups = (ListBox)TestApp.Field(form, "lstPointGroups");
-                        groups.SelectedItems.Add(groups.Items.Cast<AppPointGroup>().First(g => g.GroupName == pair.Item2));
-                        Press(form, "btnOK");
-                    }));
+                    Assert.Single(Expect<frmChoosePointGroup>(DialogResult.Cancel, () => PointMenu(canvas, pair.Item1, "modifyPointGroupsToolStripMenuItem_Click"),
+                        form => ChooseGroup(form, pair.Item2)));
                     Assert.True(TestApp.Ui(() => canvas.Enabled));
                 }
                 Assert.Equal("Group 1", Assert.Single(c.PointGroups).GroupName);
@@ -553,9 +557,7 @@ namespace PointsOnACanvas.Tests
                     }
                     else if (form is frmChoosePointGroup)
                     {
-                        ListBox groups = (ListBox)TestApp.Field(form, "lstPointGroups");
-                        groups.SelectedItems.Add(groups.Items.Cast<AppPointGroup>().First(g => g.GroupName == "Group 3"));
-                        Press(form, "btnOK");
+                        ChooseGroup(form, "Group 3");
                     }
                 });
                 Assert.Equal(3, seen.Length);
