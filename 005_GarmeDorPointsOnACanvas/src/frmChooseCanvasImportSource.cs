@@ -19,8 +19,8 @@ namespace GarmeDor.PointsOnACanvas
         #endregion //Global Variables
 
         /// <summary>
-        /// The form is hidden rather than closed on every exit path, so one instance can be read
-        /// after use and shown again.
+        /// Every exit path closes the form; a closed modal form is not disposed, so the caller
+        /// still reads the choice after use.
         /// </summary>
         public frmChooseCanvasImportSource()
         {
@@ -29,7 +29,7 @@ namespace GarmeDor.PointsOnACanvas
             // Initialize general form properties
             this._isOkOrCancel = false;
             // The choice starts undefined so a caller can tell that no button was pressed before
-            // the form was hidden.
+            // the form was closed.
             _chooseCanvasImportSource = ApplicationGeneral.AppDefs.CHOOSE_CANVAS_IMPORT_SOURCE.CHOOSE_CANVAS_IMPORT_SOURCE_STATUS_UNDEFINED;
         }
 

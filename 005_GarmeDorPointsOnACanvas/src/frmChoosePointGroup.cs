@@ -156,7 +156,7 @@ namespace GarmeDor.PointsOnACanvas
 
         #region ReturnSelectedPointGroups
         /// <summary>
-        /// Store the selected point groups and hide the window.
+        /// Store the selected point groups and close the window.
         /// </summary>
         public void ReturnSelectedPointGroups()
         {

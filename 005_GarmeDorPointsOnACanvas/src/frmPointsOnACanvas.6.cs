@@ -232,6 +232,8 @@ namespace GarmeDor.PointsOnACanvas
 
                             }
                         }
+                        // Repaints the whole canvas, so the new lines show beyond the chooser's area.
+                        base.Invalidate();
                     }
                 }
             }

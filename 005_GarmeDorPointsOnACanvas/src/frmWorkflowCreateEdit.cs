@@ -11,8 +11,7 @@ namespace GarmeDor.PointsOnACanvas
 
     /// <summary>
     /// Dialog for the ordered steps of one workflow. Row order in the list is the step order: Save
-    /// hides the form so the caller can read IsOkOrCancel and WorkFlowItems, while Cancel closes
-    /// it.
+    /// and Cancel both close the form; after Save the caller reads IsOkOrCancel and WorkFlowItems.
     /// </summary>
     public class frmWorkflowCreateEdit : GarmeDor.PrimaryProjects.AppGeneralForm
     {

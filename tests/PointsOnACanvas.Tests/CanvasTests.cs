@@ -529,20 +529,23 @@ namespace PointsOnACanvas.Tests
             NewPointMode(canvas, "rdoAssignPointToNoGroup");
             try
             {
-                AppClickedPoint a = DoubleClick(canvas, 60, 60);
-                AppClickedPoint b = DoubleClick(canvas, 120, 60);
+                // Far apart, so the group window's own repaint cannot cover both.
+                Size size = TestApp.Ui(() => canvas.ClientSize);
+                AppClickedPoint a = DoubleClick(canvas, 30, 30);
+                AppClickedPoint b = DoubleClick(canvas, size.Width - 60, size.Height - 60);
+                // Only paints after the points have their group can draw the line.
                 var painted = new List<Rectangle>();
-                PaintEventHandler record = (sender, e) => painted.Add(e.ClipRectangle);
+                PaintEventHandler record = (sender, e) => { if (b.PointGroups.Count > 0) painted.Add(e.ClipRectangle); };
                 Step(() =>
                 {
                     TestApp.Call(canvas, "pointSelectRegionToolStripMenuItem_Click", null, EventArgs.Empty);
-                    Mouse(canvas, "frmPointsOnACanvas_MouseDown", 50, 50);
-                    Mouse(canvas, "frmPointsOnACanvas_MouseMove", 130, 70);
+                    Mouse(canvas, "frmPointsOnACanvas_MouseDown", 20, 20);
+                    Mouse(canvas, "frmPointsOnACanvas_MouseMove", size.Width - 50, size.Height - 50);
                 });
                 string[] seen = TestApp.Answering(DialogResult.OK, () =>
                 {
                     canvas.Paint += record;
-                    Mouse(canvas, "frmPointsOnACanvas_MouseUp", 130, 70);
+                    Mouse(canvas, "frmPointsOnACanvas_MouseUp", size.Width - 50, size.Height - 50);
                     for (int i = 0; i < 20; i++)
                     {
                         Application.DoEvents();
