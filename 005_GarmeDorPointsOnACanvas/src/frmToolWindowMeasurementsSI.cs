@@ -178,11 +178,12 @@ namespace GarmeDor.PointsOnACanvas
 
             // The current Point 1 and Point 2 values of every row are saved first, because
             // clearing the combo data tables below leaves each combo cell without its item. They
-            // are written back after the tables are rebuilt.
+            // are written back after the tables are rebuilt. A cell that holds a name (Mono) gets
+            // its point's current name, so a renamed point stays chosen.
             foreach (DataGridViewRow row in this.dataGridView1.Rows)
             {
-                points1.Add(row.Cells[0].Value);
-                points2.Add(row.Cells[1].Value);
+                points1.Add(row.Cells[0].Value is string ? PointInCell(row.Cells[0]).PointName : row.Cells[0].Value);
+                points2.Add(row.Cells[1].Value is string ? PointInCell(row.Cells[1]).PointName : row.Cells[1].Value);
             }
 
             // BeginLoadData suspends notifications, index upkeep and constraints while the tables
@@ -377,12 +378,25 @@ namespace GarmeDor.PointsOnACanvas
 
         /// <summary>
         /// The point chosen in a Point 1 / Point 2 cell. Under Mono the cell holds the chosen
-        /// name (the combo's text) rather than the "Value" member.
+        /// name (the combo's text) rather than the "Value" member, so the name is looked up in the
+        /// cell's own combo table, which pairs it with its point until the table is rebuilt.
         /// </summary>
         private AppClickedPoint PointInCell(DataGridViewCell cell)
         {
             string chosenName = cell.Value as string;
-            return chosenName == null ? (AppClickedPoint)cell.Value : _availablePoints.Find(p => p.PointName == chosenName);
+            if (chosenName == null)
+            {
+                return (AppClickedPoint)cell.Value;
+            }
+
+            foreach (DataRow comboRow in (cell.ColumnIndex == 0 ? _dataForColumn1 : _dataForColumn2).Rows)
+            {
+                if (chosenName.Equals(comboRow["Description"]))
+                {
+                    return (AppClickedPoint)comboRow["Value"];
+                }
+            }
+            return null;
         }
 
         /// <summary>

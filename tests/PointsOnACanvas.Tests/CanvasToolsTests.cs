@@ -278,6 +278,25 @@ namespace PointsOnACanvas.Tests
             });
             Assert.StartsWith("New comparison for 2 lines at:", report);
             Assert.Contains(a.PointName + " - " + b.PointName + " is: trial; trial times; trial% " + b.PointName + " - " + c.PointName, report);
+
+            // A point renamed from its own menu while a row holds it stays that row's point.
+            TestApp.Ui(() => OpenedOn(canvas, "ctxNewPointSimpleInterface", Handle(a)));
+            Assert.Single(TestApp.Answering(DialogResult.OK, () => Click(canvas, "editPointDetailsNameDescriptionSIToolStripMenuItem_Click"), f =>
+            {
+                Get<TextBox>(f, "txtPointName").Text = "Tower";
+                Click(f, "btnOK_Click");
+            }));
+            string[] renamed = TestApp.Ui(() =>
+            {
+                DataGridView grid = Get<DataGridView>(window, "dataGridView1");
+                grid.CurrentCell = grid.Rows[1].Cells[2];
+                grid.Rows[0].Selected = true;
+                Click(window, "btnCompareLines_Click");
+                return new[] { (string)grid.Rows[0].Cells[0].FormattedValue, (string)grid.Rows[0].Cells[2].Value, Get<frmTextBoxWindow>(window, "_resultsWindow").TextContent.Text };
+            });
+            Assert.Equal("Tower", renamed[0]);
+            Assert.Equal("Distance between Tower and " + b.PointName + " is: trial pixel(s)", renamed[1]);
+            Assert.Contains("Tower - " + b.PointName + " is: trial; trial times; trial% " + b.PointName + " - " + c.PointName, renamed[2]);
         }
 
         [Fact]
