@@ -564,14 +564,7 @@ namespace PointsOnACanvas.Tests
             {
                 context.CurrentDraggableControlShape = shape;
                 context.CurrentTransparencyForDraggableControlShape = alpha;
-                if (settings == null)
-                {
-                    File.Delete(settingsFile);
-                }
-                else
-                {
-                    File.WriteAllText(settingsFile, settings);
-                }
+                TestApp.RestoreFile(settingsFile, settings);
             }
         }
 
@@ -664,14 +657,7 @@ namespace PointsOnACanvas.Tests
             }
             finally
             {
-                if (settings == null)
-                {
-                    File.Delete(settingsFile);
-                }
-                else
-                {
-                    File.WriteAllText(settingsFile, settings);
-                }
+                TestApp.RestoreFile(settingsFile, settings);
             }
         }
 
@@ -814,14 +800,7 @@ namespace PointsOnACanvas.Tests
                 });
                 for (int i = 0; i < files.Length; i++)
                 {
-                    if (contents[i] == null)
-                    {
-                        File.Delete(WorkingFile(files[i]));
-                    }
-                    else
-                    {
-                        File.WriteAllText(WorkingFile(files[i]), contents[i]);
-                    }
+                    TestApp.RestoreFile(WorkingFile(files[i]), contents[i]);
                 }
             }
         }
@@ -858,14 +837,7 @@ namespace PointsOnACanvas.Tests
                     }
                     Get<NotifyIcon>(main, "notifyIcon1").Visible = true;
                 });
-                if (saved == null)
-                {
-                    File.Delete(file);
-                }
-                else
-                {
-                    File.WriteAllText(file, saved);
-                }
+                TestApp.RestoreFile(file, saved);
             }
         }
     }

@@ -165,14 +165,7 @@ namespace PointsOnACanvas.Tests
             }
             finally
             {
-                if (before == null)
-                {
-                    File.Delete(unitsFile);
-                }
-                else
-                {
-                    File.WriteAllText(unitsFile, before);
-                }
+                TestApp.RestoreFile(unitsFile, before);
             }
         }
 

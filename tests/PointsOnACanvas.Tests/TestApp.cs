@@ -105,6 +105,19 @@ namespace PointsOnACanvas.Tests
             return opened;
         }
 
+        /// <summary>Puts a file back as a test found it: its old text, or no file.</summary>
+        public static void RestoreFile(string path, string contents)
+        {
+            if (contents == null)
+            {
+                File.Delete(path);
+            }
+            else
+            {
+                File.WriteAllText(path, contents);
+            }
+        }
+
         /// <summary>What Application.Exit does to each open form under Mono: FormClosing only.</summary>
         public static void ClosingForExit(Form form)
         {
