@@ -35,15 +35,14 @@ namespace ApplicationObjectWrapper
 
         /// <summary>
         /// Rebuilds the array from the clicked points on every read, so later changes to those
-        /// points show up. Callers get the cached array, so writing into it affects what the next
-        /// read returns.
+        /// points show up.
         /// </summary>
         public Point[] Points
         {
             get
             {
-                // With no clicked points, returns the last built array, which is empty only if
-                // points were never added; after the list is cleared, the old vertices stay.
+                // With no clicked points, returns an empty array, so a cleared list yields no
+                // vertices.
                 if (_clickedPoints.Count > 0)
                 {
                     _points = new Point[_clickedPoints.Count];
@@ -59,6 +58,7 @@ namespace ApplicationObjectWrapper
                 }
                 else
                 {
+                    _points = new Point[0];
                     return _points;
                 }
 
