@@ -302,6 +302,10 @@ namespace GarmeDor.PointsOnACanvas
             int distTotal = (int)Math.Sqrt(Math.Pow(distX, 2) + Math.Pow(distY, 2));
             // Spacing must be positive; a line shorter than spacing gives zero segments.
             int segments = (int)distTotal / spacing;
+            if (segments == 0)
+            {
+                return new Point[0];
+            }
             // Steps are integer-divided per segment, so remainders are dropped and the last point
             // can fall short of end; e.g. start (0, 0), end (10, 3), spacing 3 gives 3 segments
             // with steps 3 and 1.
