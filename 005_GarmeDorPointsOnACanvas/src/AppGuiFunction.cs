@@ -1414,9 +1414,11 @@ namespace GarmeDor.PointsOnACanvas
                 foreach (String filename in files)
                 {
                     AppWorkflow app = functions.ReadWorkflowObjectFromFile(filename);
-                    // A file that fails to read gives a null workflow here, and AddWorkflowToList
-                    // then dereferences it.
-                    this.AddWorkflowToList(listViewWorkflows, app);
+                    // A file that fails to read gives a null workflow here and is not listed.
+                    if (app != null)
+                    {
+                        this.AddWorkflowToList(listViewWorkflows, app);
+                    }
                 }
             }
         } // end of PopulateWorkflowList
