@@ -714,11 +714,13 @@ namespace GarmeDor.PointsOnACanvas.UserControls
       }
 
       /// <summary>
-      /// Clearing happens on the next tick, so the timer is started here. Nothing is cleared when
-      /// no image is loaded, because the tick only acts when there is one.
+      /// Clearing happens on the next tick, so the timer is started here. With no image loaded
+      /// nothing is started, so no clear request is left for the next image.
       /// </summary>
       private void clearImageToolStripMenuItem_Click(object sender, EventArgs e)
       {
+        if (_gifImage == null)
+          return;
         timer1.Enabled = true;
         timer1.Start();
         _stopAndClearImage = true;
