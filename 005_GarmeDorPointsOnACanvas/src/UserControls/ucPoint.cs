@@ -373,6 +373,7 @@ namespace GarmeDor.PointsOnACanvas.UserControls
                 Region rg = new Region(gp);
 
                 Region = rg;
+                BottomRightPictureBox.Visible = true;
 
                 BottomRightPictureBox.Left = Width - BottomRightPictureBox.Width;
                 BottomRightPictureBox.Top = Height - BottomRightPictureBox.Height;
@@ -396,6 +397,7 @@ namespace GarmeDor.PointsOnACanvas.UserControls
                 Region rg = new Region(gp);
                 Region = rg;
 
+                BottomRightPictureBox.Visible = true;
                 BottomRightPictureBox.Left = Width - BottomRightPictureBox.Width;
                 // The triangle's tip is at the top, so the grip moves to the top-right corner that
                 // the added polygon covers.
@@ -416,6 +418,7 @@ namespace GarmeDor.PointsOnACanvas.UserControls
                 p[1] = new System.Drawing.Point(Width, Height);
                 p[2] = new System.Drawing.Point(Width - 20, Height);
                 gp.AddPolygon(p);
+                BottomRightPictureBox.Visible = true;
 
                 Region rg = new Region(gp);
                 Region = rg;
