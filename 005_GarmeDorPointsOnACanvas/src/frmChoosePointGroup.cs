@@ -127,6 +127,8 @@ namespace GarmeDor.PointsOnACanvas
         /// </summary>
         private void lstPointGroups_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            _isOkOrCancel = true;
+
             ReturnSelectedPointGroups();
         }
         #endregion
