@@ -555,7 +555,7 @@ namespace GarmeDor.PointsOnACanvas
             0,
             0});
             this.txtLocationY.Minimum = new decimal(new int[] {
-            516,
+            0,
             0,
             0,
             0});
@@ -614,7 +614,7 @@ namespace GarmeDor.PointsOnACanvas
             0,
             0});
             this.txtLocationX.Minimum = new decimal(new int[] {
-            516,
+            0,
             0,
             0,
             0});
@@ -813,7 +813,7 @@ namespace GarmeDor.PointsOnACanvas
                 // The casts to int are exact because the width and height controls have no decimal
                 // places and lie between 30 and 1024.
                 System.Drawing.Size newSize = new System.Drawing.Size((int)txtSizeWidth.Value, (int)txtSizeHeight.Value);
-                // Location controls are limited to 516 through 1024, so the point always lies in
+                // Location controls are limited to 0 through 1024, so the point always lies in
                 // that range on both axes.
                 System.Drawing.Point newPoint = new System.Drawing.Point((int)txtLocationX.Value, (int)txtLocationY.Value);
                 List<AppDefs.PREDEFINED_SHAPE> predefinedShapes = new List<AppDefs.PREDEFINED_SHAPE>();
