@@ -113,6 +113,7 @@ namespace GarmeDor.PointsOnACanvas
                     // single pixel is shown.
                     myMagnifyColor = AppCaptureScreen.GetDesktopImageXY(e.X, e.Y, 0, 0, new Size(1, 1));
                     myColorForMagnifier = myMagnifyColor.GetPixel(0, 0);
+                    myMagnifyColor.Dispose();
 
                     pnlCurrentColor.BackColor = myColorForMagnifier;
                     lblCurrentRGBColor.Text = "RGB: " + myColorForMagnifier.R + "," +
@@ -138,8 +139,11 @@ namespace GarmeDor.PointsOnACanvas
                         || (_bmpMagnifierCaptureFromDesktop.Height != picMagnifier.Height))
                     {
                         //bitmap which captures the area
+                        _bmpMagnifierCaptureFromDesktop.Dispose();
                         _bmpMagnifierCaptureFromDesktop = new Bitmap(picMagnifier.Width, picMagnifier.Height);
                         //bitmap which draws the magnifier with highlighted pixel
+                        picMagnifier.Image = null;
+                        _bmpMagnifierDrawOnThis.Dispose();
                         _bmpMagnifierDrawOnThis = new Bitmap(picMagnifier.Width, picMagnifier.Height);
                     }
 
@@ -149,7 +153,9 @@ namespace GarmeDor.PointsOnACanvas
                     offSetX = picMagnifier.Width / zoomFactor / 2;
                     offSetY = picMagnifier.Height / zoomFactor / 2;
 
+                    Bitmap previousCapture = _bmpMagnifierCaptureFromDesktop;
                     _bmpMagnifierCaptureFromDesktop = AppCaptureScreen.GetDesktopImageXY(e.X, e.Y, offSetX, offSetY, new Size(picMagnifier.Width, picMagnifier.Height));
+                    previousCapture.Dispose();
 
                     // The using blocks dispose both Graphics objects on every move. The bitmaps
                     // they draw on stay alive.
