@@ -463,6 +463,13 @@ namespace GarmeDor.PointsOnACanvas
             }
             
             base.Controls.Remove(removeThisPoint);
+            // An origin removed here, itself or with its shape, is cleared so that later view
+            // updates do not move a deleted control.
+            if (_originPoint != null && _originPoint.Parent != this)
+            {
+                ((AppClickedPoint)_originPoint.Tag).IsPointOfOrigin = false;
+                _originPoint = null;
+            }
             // Cleared so the arrow keys no longer act on a removed control.
             _lastClickedPoint = null;
             

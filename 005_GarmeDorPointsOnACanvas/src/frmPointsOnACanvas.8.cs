@@ -597,6 +597,11 @@ namespace GarmeDor.PointsOnACanvas
 								// then the shape itself.
 								foreach (AppClickedPoint p in shape.ClickedPoints)
 								{
+									if (p.AssociatedObject1 != null && p.AssociatedObject1.Equals(_originPoint))
+									{
+										p.IsPointOfOrigin = false;
+										_originPoint = null;
+									}
 									this.Controls.Remove((ucPoint)p.AssociatedObject1);
 									_clickedPoints.Remove(p);
 								}
