@@ -185,7 +185,7 @@ namespace GarmeDor.PointsOnACanvas
 
                 if (msg.IsOkOrCancel)
                 {
-                    this.txtFileName.Text = System.Guid.NewGuid().ToString();
+                    this.txtFileName.Text = System.Guid.NewGuid().ToString() + ".xml";
                 }
             }
             catch
