@@ -614,10 +614,10 @@ namespace GarmeDor.PointsOnACanvas
                             AppClickedPoint secondRowPoint1 = PointInCell(secondRow.Cells[0]);
                             AppClickedPoint secondRowPoint2 = PointInCell(secondRow.Cells[1]);
 
-                            string lineName1 = firstRowPoint1.PointName + " - " + firstRowPoint2.PointName;
-                            string lineName2 = secondRowPoint1.PointName + " - " + secondRowPoint2.PointName;
+                            string lineName1 = (firstRowPoint1 != null ? firstRowPoint1.PointName : string.Empty) + " - " + (firstRowPoint2 != null ? firstRowPoint2.PointName : string.Empty);
+                            string lineName2 = (secondRowPoint1 != null ? secondRowPoint1.PointName : string.Empty) + " - " + (secondRowPoint2 != null ? secondRowPoint2.PointName : string.Empty);
 
-                            stringBuilder.Append("Comparing line: " + firstRowPoint1.PointName + " - " + firstRowPoint2.PointName + " with line: " + secondRowPoint1.PointName + " - " + secondRowPoint2.PointName + AppDefs.NEWLINE);
+                            stringBuilder.Append("Comparing line: " + lineName1 + " with line: " + lineName2 + AppDefs.NEWLINE);
 
                             // A pair is only measured when both rows have both points set.
                             // Otherwise only the "Comparing line" text and the separator are
