@@ -272,11 +272,16 @@ namespace PointsOnACanvas.Tests
             ((Button)TestApp.Field(form, button)).PerformClick();
         }
 
-        /// <summary>Selects a group in the group window and presses its OK button.</summary>
-        private static void ChooseGroup(Form form, string group)
+        /// <summary>Selects a group in the group window and presses its OK button or double-clicks the list.</summary>
+        private static void ChooseGroup(Form form, string group, bool doubleClick = false)
         {
             ListBox groups = (ListBox)TestApp.Field(form, "lstPointGroups");
             groups.SelectedItems.Add(groups.Items.Cast<AppPointGroup>().First(g => g.GroupName == group));
+            if (doubleClick)
+            {
+                TestApp.Call(form, "lstPointGroups_MouseDoubleClick", groups, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                return;
+            }
             Press(form, "btnOK");
         }
 
@@ -304,11 +309,12 @@ namespace PointsOnACanvas.Tests
                 Bitmap ungrouped = Paint(canvas);
 
                 // a, b, c into "Group 1" and d-e into "Group 2" through each point's group window,
-                // ended by its OK button; the canvas takes input again after each.
+                // ended by its OK button, or for e by double-clicking the group; the canvas takes
+                // input again after each.
                 foreach (var pair in new[] { Tuple.Create(a, "Group 1"), Tuple.Create(b, "Group 1"), Tuple.Create(c, "Group 1"), Tuple.Create(d, "Group 2"), Tuple.Create(e, "Group 2") })
                 {
                     Assert.Single(Expect<frmChoosePointGroup>(DialogResult.Cancel, () => PointMenu(canvas, pair.Item1, "modifyPointGroupsToolStripMenuItem_Click"),
-                        form => ChooseGroup(form, pair.Item2)));
+                        form => ChooseGroup(form, pair.Item2, pair.Item1 == e)));
                     Assert.True(TestApp.Ui(() => canvas.Enabled));
                 }
                 Assert.Equal("Group 1", Assert.Single(c.PointGroups).GroupName);
@@ -441,6 +447,27 @@ namespace PointsOnACanvas.Tests
             Step(() => PointMenu(canvas, b, "clearOriginPointWhereverItMayBeToolStripMenuItem_Click"));
             Assert.False(a.IsPointOfOrigin);
             Assert.Equal(new[] { 0m, 0m }, new[] { b.XOffsetOriginAxisClickedAt, b.YOffsetOriginAxisClickedAt });
+
+            // An origin removed with its shape, when another point of the shape is deleted from
+            // its menu or by the Delete key, is no origin any more: a point placed next has no offsets.
+            foreach (bool byKey in new[] { false, true })
+            {
+                Step(() => canvas.CommandFromButton("ADD_RECTANGLE", string.Empty, string.Empty));
+                AppDrawShape shape = ((List<AppDrawShape>)TestApp.Field(canvas, "_shapesToDraw")).Last();
+                AppClickedPoint origin = shape.ClickedPoints[0], other = shape.ClickedPoints[1];
+                Step(() => PointMenu(canvas, origin, "setThisAsOriginPointToolStripMenuItem_Click"));
+                if (byKey)
+                {
+                    Message(DialogResult.OK, () => TestApp.Call(Handle(other), "ucPoint_KeyUp", Handle(other), new KeyEventArgs(Keys.Delete)));
+                }
+                else
+                {
+                    Step(() => PointMenu(canvas, other, "deleteThisPointToolStripMenuItem_Click"));
+                }
+                Assert.False(origin.IsPointOfOrigin);
+                AppClickedPoint placed = DoubleClick(canvas, 320, 330);
+                Assert.Equal(new[] { 0m, 0m }, new[] { placed.XOffsetOriginAxisClickedAt, placed.YOffsetOriginAxisClickedAt });
+            }
         }
 
         /// <summary>J14: the Multiply Factor box scales the perimeter and the origin offsets.</summary>

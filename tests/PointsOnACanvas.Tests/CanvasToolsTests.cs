@@ -297,6 +297,20 @@ namespace PointsOnACanvas.Tests
             Assert.Equal("Tower", renamed[0]);
             Assert.Equal("Distance between Tower and " + b.PointName + " is: trial pixel(s)", renamed[1]);
             Assert.Contains("Tower - " + b.PointName + " is: trial; trial times; trial% " + b.PointName + " - " + c.PointName, renamed[2]);
+
+            // The empty new row compared with a line is named without points and measured with none.
+            string withEmptyRow = null;
+            Assert.Empty(TestApp.Answering(DialogResult.OK, () =>
+            {
+                DataGridView grid = Get<DataGridView>(window, "dataGridView1");
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                grid.Rows[grid.NewRowIndex].Selected = true;
+                Click(window, "btnCompareLines_Click");
+                withEmptyRow = Get<frmTextBoxWindow>(window, "_resultsWindow").TextContent.Text;
+            }));
+            Assert.Contains("Comparing line: Tower - " + b.PointName + " with line:  - " + AppDefs.NEWLINE, withEmptyRow);
+            Assert.DoesNotContain(" is: trial;", withEmptyRow.Substring(0, withEmptyRow.IndexOf("New comparison", 1)));
         }
 
         [Fact]
@@ -321,6 +335,8 @@ namespace PointsOnACanvas.Tests
 
             ucDraggablePicture picture = add();
             Assert.Equal(new Rectangle(canvas.Width / 2 - 75, canvas.Height / 2 - 75, 150, 150), TestApp.Ui(() => picture.Bounds));
+            // Clear Image on the still empty picture leaves nothing to clear the image chosen next.
+            TestApp.Ui(() => Click(picture, "clearImageToolStripMenuItem_Click"));
             Assert.Single(TestApp.Answering(DialogResult.OK, () => Click(picture, "selectAnimatedGIFImageToolStripMenuItem_Click"), f => ChooseFile(f, gif)));
             Bitmap shown = TestApp.Ui(() =>
             {
