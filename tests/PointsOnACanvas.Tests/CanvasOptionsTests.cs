@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PointsOnACanvas.Tests
 {
-    /// <summary>J35 click-through, J25 channel filter of a picture, J47 canvas scroll option.</summary>
+    /// <summary>Canvas click-through, the channel filter of a picture, the canvas scroll option.</summary>
     public class CanvasOptionsTests
     {
         [Fact]

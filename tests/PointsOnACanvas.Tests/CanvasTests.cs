@@ -16,7 +16,7 @@ using Xunit;
 namespace PointsOnACanvas.Tests
 {
     /// <summary>
-    /// The canvas jobs (JOBS.md section 4), each driven through the canvas's own handlers on a
+    /// The canvas jobs, each driven through the canvas's own handlers on a
     /// canvas opened as "Start New Canvas" opens it. The program runs unlicensed.
     /// </summary>
     public class CanvasTests : IDisposable
@@ -287,7 +287,7 @@ namespace PointsOnACanvas.Tests
 
         #endregion
 
-        /// <summary>J5, J9, J11: points by double-click, grouped in pairs, and their distances.</summary>
+        /// <summary>Points by double-click, grouped in pairs, and their distances.</summary>
         [Fact]
         public void DoubleClickedPointsGroupedInPairsShowTheirDistanceWithTheTrialRule()
         {
@@ -349,7 +349,7 @@ namespace PointsOnACanvas.Tests
         }
 
         /// <summary>
-        /// J9, J15, J28, J30: the canvas's modal dialogs ended by their own Close, Escape or choice
+        /// The canvas's modal dialogs ended by their own Close, Escape or choice
         /// give the canvas (and the workflow toolbox) their input back.
         /// </summary>
         [Fact]
@@ -387,7 +387,7 @@ namespace PointsOnACanvas.Tests
             }
         }
 
-        /// <summary>J6: arrow keys and Home move the last point, Ctrl+Z removes it, Delete asks first.</summary>
+        /// <summary>Arrow keys and Home move the last point, Ctrl+Z removes it, Delete asks first.</summary>
         [Fact]
         public void KeysNudgeUndoAndDeletePoints()
         {
@@ -426,7 +426,7 @@ namespace PointsOnACanvas.Tests
             Assert.False(TestApp.Ui(() => canvas.Controls.Contains(Handle(c))));
         }
 
-        /// <summary>J18: the origin point gives every point its X/Y offsets; clearing it zeroes them.</summary>
+        /// <summary>The origin point gives every point its X/Y offsets; clearing it zeroes them.</summary>
         [Fact]
         public void OriginPointGivesOffsetsThatFollowItAndClear()
         {
@@ -470,7 +470,7 @@ namespace PointsOnACanvas.Tests
             }
         }
 
-        /// <summary>J14: the Multiply Factor box scales the perimeter and the origin offsets.</summary>
+        /// <summary>The Multiply Factor box scales the perimeter and the origin offsets.</summary>
         [Fact]
         public void MultiplyFactorScalesPerimeterAndOffsets()
         {
@@ -488,7 +488,7 @@ namespace PointsOnACanvas.Tests
             Assert.Equal(new[] { 46m, 12m }, new[] { b.XOffsetOriginAxisClickedAt, b.YOffsetOriginAxisClickedAt });
         }
 
-        /// <summary>J17: quick perimeter and the perimeter window measure "A-B-C" chains.</summary>
+        /// <summary>Quick perimeter and the perimeter window measure "A-B-C" chains.</summary>
         [Fact]
         public void QuickPerimeterAndPerimeterWindowMeasureChainsAndReportBadOnes()
         {
@@ -527,7 +527,7 @@ namespace PointsOnACanvas.Tests
             Step(() => window.Close());
         }
 
-        /// <summary>J19: a region dragged after Select Region, answered "Remove", deletes the points inside.</summary>
+        /// <summary>A region dragged after Select Region, answered "Remove", deletes the points inside.</summary>
         [Fact]
         public void SelectedRegionIsDeleted()
         {
@@ -548,7 +548,7 @@ namespace PointsOnACanvas.Tests
             Assert.Equal(new[] { c }, canvas.ClickedPoints);
         }
 
-        /// <summary>J19: "Add Point(s) to Group(s)" puts the region's points in the chosen group and repaints their line.</summary>
+        /// <summary>"Add Point(s) to Group(s)" puts the region's points in the chosen group and repaints their line.</summary>
         [Fact]
         public void RegionPointsAddedToAGroupAreJoinedOnTheCanvas()
         {
@@ -601,7 +601,7 @@ namespace PointsOnACanvas.Tests
             }
         }
 
-        /// <summary>J21: points chosen by region with "Move Selected Points" follow the controller's buttons.</summary>
+        /// <summary>Points chosen by region with "Move Selected Points" follow the controller's buttons.</summary>
         [Fact]
         public void PointControllerMovesTheSelectedPointsInEachButtonsDirection()
         {
@@ -639,7 +639,7 @@ namespace PointsOnACanvas.Tests
             canvas.PointControllerInfo.QuitThread = true;
         }
 
-        /// <summary>J26: clicks in the top band and the left band place ruler guide markers; "Remove All" clears them.</summary>
+        /// <summary>Clicks in the top band and the left band place ruler guide markers; "Remove All" clears them.</summary>
         [Fact]
         public void RulerGuideMarkersAreAddedByEdgeClicksAndRemoved()
         {
@@ -667,7 +667,7 @@ namespace PointsOnACanvas.Tests
             Assert.False(IsRed(Paint(canvas), 604, 590));
         }
 
-        /// <summary>J23: each "Show/Hide Graphical Elements" item and the toolbar window flip their own overlay.</summary>
+        /// <summary>Each "Show/Hide Graphical Elements" item and the toolbar window flip their own overlay.</summary>
         [Fact]
         public void GraphicalElementTogglesFlipTheirOwnOverlay()
         {
@@ -705,7 +705,7 @@ namespace PointsOnACanvas.Tests
             Step(() => window.Close());
         }
 
-        /// <summary>J22: the commands window's Rectangle adds two points and a drawn shape; deleting a member removes both.</summary>
+        /// <summary>The commands window's Rectangle adds two points and a drawn shape; deleting a member removes both.</summary>
         [Fact]
         public void PointBasedShapeIsAddedDrawnAndRemovedWithItsPoint()
         {
@@ -730,7 +730,7 @@ namespace PointsOnACanvas.Tests
         }
 
         /// <summary>
-        /// J24: unlicensed, the commands window's draggable shapes stop at 7 on screen; a shape stays
+        /// Unlicensed, the commands window's draggable shapes stop at 7 on screen; a shape stays
         /// shown with its new outline after its grip resizes it and after "Change Shape To".
         /// </summary>
         [Fact]
@@ -782,7 +782,7 @@ namespace PointsOnACanvas.Tests
         }
 
         /// <summary>
-        /// J4: closing a canvas asks, writes the canvas settings file, and the next canvas reads it
+        /// Closing a canvas asks, writes the canvas settings file, and the next canvas reads it
         /// back; a canvas still open when the program exits saves its settings too.
         /// </summary>
         [Fact]

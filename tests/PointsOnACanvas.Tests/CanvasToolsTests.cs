@@ -18,9 +18,8 @@ using Xunit;
 namespace PointsOnACanvas.Tests
 {
     /// <summary>
-    /// The canvas's tools and the windows it opens (JOBS.md section 4: J8, J13, J15, J16, J25, J30,
-    /// J32-J34, J36-J41) and the main window's About and settings (J43, J46), each driven through the
-    /// program's own handlers as the user triggers them.
+    /// The canvas's tools and the windows it opens, and the main window's About and settings, each
+    /// driven through the program's own handlers as the user triggers them.
     /// </summary>
     public class CanvasToolsTests
     {
@@ -136,7 +135,7 @@ namespace PointsOnACanvas.Tests
         #endregion
 
         [Fact]
-        public void J8_ChosenColourGoesToThePointAndSetThisColorToAllPointsSpreadsIt()
+        public void ChosenColourGoesToThePointAndSetThisColorToAllPointsSpreadsIt()
         {
             frmPointsOnACanvas canvas = Canvas(true);
             AppClickedPoint a = DoubleClick(canvas, 100, 100), b = DoubleClick(canvas, 200, 100), c = DoubleClick(canvas, 300, 100);
@@ -157,7 +156,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J13_LiveCalibrationAddsTwoBluePointsAndAddingAUnitIsRefusedUnlicensed()
+        public void LiveCalibrationAddsTwoBluePointsAndAddingAUnitIsRefusedUnlicensed()
         {
             frmPointsOnACanvas canvas = Canvas(true);
             string unitsFile = WorkingFile("units.xml");
@@ -193,7 +192,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J15_ComparingTheMeasuredLinesReadsTrialUnlicensed()
+        public void ComparingTheMeasuredLinesReadsTrialUnlicensed()
         {
             AppCurrentContext context = AppCurrentContext.GetInstance();
             string mode = context.NewPointModeSetting;
@@ -227,7 +226,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J16_SimpleMeasurementsWindowMeasuresTheChosenLinesAndReportsTheComparison()
+        public void SimpleMeasurementsWindowMeasuresTheChosenLinesAndReportsTheComparison()
         {
             frmPointsOnACanvas canvas = Canvas(false);
             TestApp.Ui(() => Click(canvas, "pixelsSIToolStripMenuItem_Click"));
@@ -314,7 +313,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J25_DraggablePictureShowsTheChosenImageAndIsRemovedFromItsMenusOrByDelete()
+        public void DraggablePictureShowsTheChosenImageAndIsRemovedFromItsMenusOrByDelete()
         {
             frmPointsOnACanvas canvas = TestApp.NewCanvas();
             string gif = Path.Combine(TestApp.Home, "t3-picture.gif");
@@ -390,7 +389,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J30_StartedWorkflowShowsEachStepOnDoubleClicksAndThenEnds()
+        public void StartedWorkflowShowsEachStepOnDoubleClicksAndThenEnds()
         {
             AppWorkflow workflow = new AppWorkflow { Name = "t3 garden walk", Description = "Mark the garden" };
             string[][] steps = { new[] { "Gate", "Click the gate", "Left post" }, new[] { "Tree", "Click the tree", "Trunk" }, new[] { "Well", "Click the well", "Rim" } };
@@ -465,7 +464,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J32J33J34_MagnifierSnapshotAndBackgroundImageAreRefusedUnlicensed()
+        public void MagnifierSnapshotAndBackgroundImageAreRefusedUnlicensed()
         {
             frmPointsOnACanvas canvas = TestApp.NewCanvas();
             Image background = canvas.BackgroundImage;
@@ -488,7 +487,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J36_FullScreenNormalSizeAndTheMoveWindowsOnePixelStepsDownToA200PixelFloor()
+        public void FullScreenNormalSizeAndTheMoveWindowsOnePixelStepsDownToA200PixelFloor()
         {
             frmPointsOnACanvas canvas = TestApp.NewCanvas();
             Func<Rectangle> bounds = () => TestApp.Ui(() => canvas.Bounds);
@@ -536,7 +535,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J37_SavedHandleShapeAndTransparencyReachEveryPointAndTheNextCanvas()
+        public void SavedHandleShapeAndTransparencyReachEveryPointAndTheNextCanvas()
         {
             AppCurrentContext context = AppCurrentContext.GetInstance();
             AppPrimaryDefs.CHANGE_REGION_TO shape = context.CurrentDraggableControlShape;
@@ -585,7 +584,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J38_HintsBarAndCoordinatesSitAtTheEdgesAfterASwitchAndTheHintsWrapAround()
+        public void HintsBarAndCoordinatesSitAtTheEdgesAfterASwitchAndTheHintsWrapAround()
         {
             AppCurrentContext context = AppCurrentContext.GetInstance();
             int position = context.TipsPosition;
@@ -643,7 +642,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J39_InterfaceSwitchesAndTheStartingInterfaceIsSavedForTheNextCanvas()
+        public void InterfaceSwitchesAndTheStartingInterfaceIsSavedForTheNextCanvas()
         {
             string settingsFile = WorkingFile(AppDefs.FILES_CANVAS_SETTINGS_FILE);
             string settings = File.Exists(settingsFile) ? File.ReadAllText(settingsFile) : null;
@@ -678,7 +677,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J40_TooltipsToggleReachesTheContextTheCanvasAndItsOpenToolWindows()
+        public void TooltipsToggleReachesTheContextTheCanvasAndItsOpenToolWindows()
         {
             AppCurrentContext context = AppCurrentContext.GetInstance();
             bool before = context.EnableQuickTooltips;
@@ -708,7 +707,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J41_HelpMenuOpensTheHelpPageThatStartPutInTheWorkingFolder()
+        public void HelpMenuOpensTheHelpPageThatStartPutInTheWorkingFolder()
         {
             frmPointsOnACanvas canvas = TestApp.NewCanvas();
             string help = Path.Combine(Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, "Help"), AppDefs.SOURCEAPPLICATION_HELP_FILE);
@@ -730,7 +729,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J43_AboutSaysTheProgramIsNotLicensed()
+        public void AboutSaysTheProgramIsNotLicensed()
         {
             frmMain main = TestApp.Main;
             string licence = null;
@@ -749,7 +748,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J46_SettingsMenuChoicesAreSavedWhenTheProgramExitsButNotWhenTheWindowIsClosed()
+        public void SettingsMenuChoicesAreSavedWhenTheProgramExitsButNotWhenTheWindowIsClosed()
         {
             frmMain main = TestApp.Main;
             AppPrimaryCurrentContext primary = AppPrimaryCurrentContext.GetInstance();
@@ -822,7 +821,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J46_EachInterpretationChoiceIsChosenAgainAfterExitAndANewStart()
+        public void EachInterpretationChoiceIsChosenAgainAfterExitAndANewStart()
         {
             frmMain main = TestApp.Main;
             AppCurrentContext context = AppCurrentContext.GetInstance();

@@ -14,7 +14,7 @@ using Xunit;
 namespace PointsOnACanvas.Tests
 {
     /// <summary>
-    /// Issue 6: the windows the canvas opens (export, units, point template, point details, new point
+    /// The windows the canvas opens (export, units, point template, point details, new point
     /// mode, grid, workflows), driven through the canvas as the user does, and every form's resources.
     /// </summary>
     public class FormsTests
@@ -56,7 +56,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J27J28_ExportAndImportAreRefusedUnlicensed_TheExportDialogsValuesWriteACanvasThatReadsBack()
+        public void ExportAndImportAreRefusedUnlicensed_TheExportDialogsValuesWriteACanvasThatReadsBack()
         {
             var canvas = TestApp.NewCanvas();
             foreach (string command in new[] { "EXPORT_CANVAS", "IMPORT_CANVAS" })
@@ -113,7 +113,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J12_UnitSavedInTheCalibrationWindowReadsBackAndJoinsTheUnitMenus()
+        public void UnitSavedInTheCalibrationWindowReadsBackAndJoinsTheUnitMenus()
         {
             var canvas = TestApp.NewCanvas();
             string unitsFile = WorkingFile("units.xml");
@@ -170,7 +170,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J20_AppliedPointTemplateIsSavedAndRendersEachPointsLabel()
+        public void AppliedPointTemplateIsSavedAndRendersEachPointsLabel()
         {
             var canvas = TestApp.NewCanvas();
             string templateFile = WorkingFile("pointViewTemplate.txt");
@@ -208,7 +208,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J7_PointDetailsOkRenamesThePointAndCancelLeavesIt()
+        public void PointDetailsOkRenamesThePointAndCancelLeavesIt()
         {
             var canvas = TestApp.NewCanvas();
             AppClickedPoint point = DoubleClick(canvas, 200, 150);
@@ -239,7 +239,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J10_SavedNewPointModePutsTheNextPointsInTheChosenGroupAlsoAfterARestart()
+        public void SavedNewPointModePutsTheNextPointsInTheChosenGroupAlsoAfterARestart()
         {
             AppCurrentContext context = AppCurrentContext.GetInstance();
             string mode = context.NewPointModeSetting, group = context.NewPointModeSettingIfSpecified;
@@ -274,7 +274,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J31_GridSettingsReachTheContextAndGridToggles()
+        public void GridSettingsReachTheContextAndGridToggles()
         {
             AppCurrentContext context = AppCurrentContext.GetInstance();
             int x = context.GridCellsX, y = context.GridCellsY;
@@ -306,7 +306,7 @@ namespace PointsOnACanvas.Tests
         }
 
         [Fact]
-        public void J29_WorkflowsAreCreatedSortedEditedAndCreatedAgainInTheManagementWindow()
+        public void WorkflowsAreCreatedSortedEditedAndCreatedAgainInTheManagementWindow()
         {
             var canvas = TestApp.NewCanvas();
             var created = new List<AppWorkflow>();

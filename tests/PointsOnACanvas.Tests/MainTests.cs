@@ -13,7 +13,7 @@ using Xunit;
 
 namespace PointsOnACanvas.Tests
 {
-    /// <summary>J1-J3, J42, J44, J45: the main window, its control panel, tray start, licence window, version check.</summary>
+    /// <summary>The main window, its control panel, tray start, licence window, version check.</summary>
     public class MainTests
     {
         [Fact]
@@ -115,7 +115,7 @@ namespace PointsOnACanvas.Tests
             Assert.Single(CheckFromMenu(main, DialogResult.Cancel), t => t.EndsWith("Error"));
         }
 
-        /// <summary>J44 and the shapes windows: their links and "Open folder" reach the desktop's opener.</summary>
+        /// <summary>The suggestion window's links and the shapes windows' links and "Open folder" reach the desktop's opener.</summary>
         [Fact]
         public void SuggestionLinksShapesPageAndShapesFolderOpenOnTheDesktop()
         {

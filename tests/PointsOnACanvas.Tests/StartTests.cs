@@ -5,7 +5,7 @@ using Xunit;
 
 namespace PointsOnACanvas.Tests
 {
-    /// <summary>J1: the program starts, makes its folders and settings files, and stays unlicensed.</summary>
+    /// <summary>The program starts, makes its folders and settings files, and stays unlicensed.</summary>
     public class StartTests
     {
         [Fact]
