@@ -40,7 +40,7 @@ namespace GarmeDor.PointsOnACanvas
         }
 
         /// <summary>
-        /// The units file, the same one the canvas reads (frmPointsOnACanvas.8.cs).
+        /// The units file, the same one the canvas reads (frmPointsOnACanvas.UnitsColorsAndPointDeletion.cs).
         /// </summary>
         private static string GetUnitsFilePath()
         {
