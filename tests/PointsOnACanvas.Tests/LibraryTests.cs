@@ -12,7 +12,7 @@ using Xunit;
 
 namespace PointsOnACanvas.Tests
 {
-    /// <summary>The base library and the 001-004 parts that the jobs rest on.</summary>
+    /// <summary>The base library and the object, settings and licence parts that the jobs rest on.</summary>
     public class LibraryTests
     {
         [Fact]
