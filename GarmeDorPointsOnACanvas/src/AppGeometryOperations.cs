@@ -296,12 +296,12 @@ namespace GarmeDor.PointsOnACanvas
         {
             int diffX = end.X - start.X;
             int diffY = end.Y - start.Y;
-            int distX = (int)Math.Abs(start.X - end.X);
-            int distY = (int)Math.Abs(start.Y - end.Y);
+            int distX = Math.Abs(start.X - end.X);
+            int distY = Math.Abs(start.Y - end.Y);
             // The length is truncated to a whole number before dividing by spacing.
             int distTotal = (int)Math.Sqrt(Math.Pow(distX, 2) + Math.Pow(distY, 2));
             // Spacing must be positive; a line shorter than spacing gives zero segments.
-            int segments = (int)distTotal / spacing;
+            int segments = distTotal / spacing;
             if (segments == 0)
             {
                 return new Point[0];
@@ -359,7 +359,7 @@ namespace GarmeDor.PointsOnACanvas
             int deltax = x1 - x0;
             int deltay = Math.Abs(y1 - y0);
             double error = 0.0;
-            double deltaerr = (double)deltay / (double)deltax;
+            double deltaerr = (double)deltay / deltax;
             int ystep;
             int y = y0;
             if (y0 < y1)

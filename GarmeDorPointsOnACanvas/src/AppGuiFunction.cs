@@ -46,7 +46,7 @@ namespace GarmeDor.PointsOnACanvas
             customParamters.Add(AppDefs.PARAMETER_POINT_COORD_Y_OFFSET_ORIGIN);
             customParamters.Add(AppDefs.PARAMETER_POINT_GROUPS_LINEAR);
             customParamters.Add(AppDefs.PARAMETER_CANVAS_SETTINGS_MEASUREMENT_UNIT);
-            perimeterDistance2Decimals = (Decimal)0;
+            perimeterDistance2Decimals = 0;
         }
 
         /// <summary>
@@ -1560,7 +1560,7 @@ namespace GarmeDor.PointsOnACanvas
                 // Dividing by the horizontal DPI from the current context turns pixels into
                 // inches. The same DPI is applied whatever the direction of the line. A DPI of
                 // zero would make this decimal division throw.
-                _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp / (Decimal)ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
+                _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
                 _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp * multiplyFactor;
                 // The value is scaled by 100 before rounding and divided by 100 afterwards, which
                 // keeps two decimals. Example at 96 DPI and multiplyFactor 1: a raw distance of 97
@@ -1577,7 +1577,7 @@ namespace GarmeDor.PointsOnACanvas
                 Decimal distanceConverted = (Decimal)(distance - 1.0);
                 // 1 inch = 2.54 cm
                 Decimal _lineLengthValueTransformedTmp = (Decimal)2.54 * distanceConverted;
-                _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp / (Decimal)ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
+                _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
                 _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp * multiplyFactor;
                 // Same two-decimal pattern as the millimeter branch. Example: 96 pixels at 96 DPI
                 // gives 2.54 cm, which is 254 before rounding and 2.54 after.
@@ -1591,7 +1591,7 @@ namespace GarmeDor.PointsOnACanvas
                 // measurement = INCH
                 Decimal distanceConverted = (Decimal)(distance - 1.0);
                 Decimal _lineLengthValueTransformedTmp = distanceConverted;
-                _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp / (Decimal)ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
+                _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp / ApplicationGeneral.AppCurrentContext.GetInstance().DotsPerInchX;
                 _lineLengthValueTransformedTmp = _lineLengthValueTransformedTmp * multiplyFactor;
                 // Same two-decimal pattern. Example: 48 pixels at 96 DPI gives 0.5 inch, which is
                 // 50 before rounding and 0.5 after.
@@ -2253,8 +2253,8 @@ namespace GarmeDor.PointsOnACanvas
                     }
                     else
                     {
-                        decimal finalDistance = (decimal)0;
-                        decimal distance2Decimals = (decimal)0;
+                        decimal finalDistance = 0;
+                        decimal distance2Decimals = 0;
                         AppClickedPoint pointTmp1 = null;
                         AppClickedPoint pointTmp2 = null;
                         foreach (AppClickedPoint ithPoint in pointsToCheck)

@@ -27,7 +27,7 @@ namespace GarmeDor.PointsOnACanvas
             _isClickThrough = false;
             _shape = null;
             _marginOffset = 10;
-            _alpha = (byte)255;
+            _alpha = 255;
             _selectedBackgroundImage = null;
             _predefinedShape = AppDefs.PREDEFINED_SHAPE.NONE;
             _selectedBackgroundImageLayout = ImageLayout.Stretch;
@@ -1499,12 +1499,12 @@ namespace GarmeDor.PointsOnACanvas
                 // the color bitmap.
                 if (_selectedBackgroundImage!=null)
                 {
-                    this.BackgroundImage = (Image)_selectedBackgroundImage;
+                    this.BackgroundImage = _selectedBackgroundImage;
                     this.BackgroundImageLayout = _selectedBackgroundImageLayout;
                 }
                 else
                 {
-                    this.BackgroundImage = (Image)_bmpDrawForm;
+                    this.BackgroundImage = _bmpDrawForm;
                 }
             }
             catch (Exception error)

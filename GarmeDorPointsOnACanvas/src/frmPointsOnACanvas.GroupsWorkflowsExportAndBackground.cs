@@ -324,7 +324,7 @@ namespace GarmeDor.PointsOnACanvas
                 canvas.MultiplyFactor = txtMultiplyFactor.Value;
                 // MultiplyFactor is stored a second time as a fixed-point integer scaled by 10000,
                 // so 1.25 is saved as 12500 and 0.00005 is truncated to 0 by the cast to long.
-                canvas.SavedMultiplyFactor = (long)((decimal)canvas.MultiplyFactor * 10000);
+                canvas.SavedMultiplyFactor = (long)(canvas.MultiplyFactor * 10000);
                 canvas.IsAutoScrollEnabled = this.AutoScroll;
 
                 // Auto scroll is switched off before positions are read so that Left and Top of

@@ -307,7 +307,7 @@ namespace GarmeDor.PointsOnACanvas {
 												  // "Slope=?" instead of dividing by zero.
 												  if (secondPoint.XAxisClickedAt - firstPoint.XAxisClickedAt != 0) {
 
-														slope = ((double)secondPoint.YAxisClickedAt - (double)firstPoint.YAxisClickedAt) / ((double)secondPoint.XAxisClickedAt - (double)firstPoint.XAxisClickedAt);
+														slope = ((double)secondPoint.YAxisClickedAt - firstPoint.YAxisClickedAt) / (secondPoint.XAxisClickedAt - firstPoint.XAxisClickedAt);
 
 														slope = AppMathOperations.RemoveTrailingDecimals(slope, 3);
 
@@ -484,13 +484,13 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 2) {
 
-								  circleCenter = z.ClickedPoints[0] as AppClickedPoint;
+								  circleCenter = z.ClickedPoints[0];
 
-								  circleRadius = z.ClickedPoints[1] as AppClickedPoint;
+								  circleRadius = z.ClickedPoints[1];
 
-								  circleCenterPoint = new Point((z.ClickedPoints[0] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[0] as AppClickedPoint).YAxisClickedAt);
+								  circleCenterPoint = new Point(z.ClickedPoints[0].XAxisClickedAt, z.ClickedPoints[0].YAxisClickedAt);
 
-								  circleRadiusPoint = new Point((z.ClickedPoints[1] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[1] as AppClickedPoint).YAxisClickedAt);
+								  circleRadiusPoint = new Point(z.ClickedPoints[1].XAxisClickedAt, z.ClickedPoints[1].YAxisClickedAt);
 
 								  distanceBetweenPixelsCircle = AppGeometryOperations.GetDistanceBetweenTwoPoints(circleCenterPoint, circleRadiusPoint);
 
@@ -504,17 +504,17 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 3) {
 
-								  ellipseCenter = z.ClickedPoints[0] as AppClickedPoint;
+								  ellipseCenter = z.ClickedPoints[0];
 
-								  ellipseRadiusY = z.ClickedPoints[1] as AppClickedPoint;
+								  ellipseRadiusY = z.ClickedPoints[1];
 
-								  ellipseRadiusX = z.ClickedPoints[2] as AppClickedPoint;
+								  ellipseRadiusX = z.ClickedPoints[2];
 
-								  ellipseCenterPoint = new Point((z.ClickedPoints[0] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[0] as AppClickedPoint).YAxisClickedAt);
+								  ellipseCenterPoint = new Point(z.ClickedPoints[0].XAxisClickedAt, z.ClickedPoints[0].YAxisClickedAt);
 
-								  ellipseRadiusYPoint = new Point((z.ClickedPoints[1] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[1] as AppClickedPoint).YAxisClickedAt);
+								  ellipseRadiusYPoint = new Point(z.ClickedPoints[1].XAxisClickedAt, z.ClickedPoints[1].YAxisClickedAt);
 
-								  ellipseRadiusXPoint = new Point((z.ClickedPoints[2] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[2] as AppClickedPoint).YAxisClickedAt);
+								  ellipseRadiusXPoint = new Point(z.ClickedPoints[2].XAxisClickedAt, z.ClickedPoints[2].YAxisClickedAt);
 
 								  // Point 1 sets the vertical radius and point 2 the horizontal
 								  // one, each measured as a straight distance from the centre, not
@@ -533,9 +533,9 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 2) {
 
-								  rectangleLeft = z.ClickedPoints[0] as AppClickedPoint;
+								  rectangleLeft = z.ClickedPoints[0];
 
-								  rectangleRight = z.ClickedPoints[1] as AppClickedPoint;
+								  rectangleRight = z.ClickedPoints[1];
 
 								  if (rectangleLeft.XAxisClickedAt <= rectangleRight.XAxisClickedAt && rectangleLeft.YAxisClickedAt <= rectangleRight.YAxisClickedAt) { //sent point at topleft
 
@@ -563,9 +563,9 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 2) {
 
-								  squareLeft = z.ClickedPoints[0] as AppClickedPoint;
+								  squareLeft = z.ClickedPoints[0];
 
-								  squareRight = z.ClickedPoints[1] as AppClickedPoint;
+								  squareRight = z.ClickedPoints[1];
 
 								  distanceBetweenPixelsSquare = AppGeometryOperations.GetDistanceBetweenTwoPoints(new Point(squareLeft.XAxisClickedAt, squareLeft.YAxisClickedAt), new Point(squareRight.XAxisClickedAt, squareRight.YAxisClickedAt));
 
@@ -582,9 +582,9 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 2) {
 
-								  triangleLeft = z.ClickedPoints[0] as AppClickedPoint;
+								  triangleLeft = z.ClickedPoints[0];
 
-								  triangleTop = z.ClickedPoints[1] as AppClickedPoint;
+								  triangleTop = z.ClickedPoints[1];
 
 								  g.DrawLine(_penDefaultShapeColor, triangleLeft.XAxisClickedAt, triangleLeft.YAxisClickedAt, triangleTop.XAxisClickedAt, triangleTop.YAxisClickedAt);
 
@@ -603,9 +603,9 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 2) {
 
-								  rhombusLeft = z.ClickedPoints[0] as AppClickedPoint;
+								  rhombusLeft = z.ClickedPoints[0];
 
-								  rhombusTop = z.ClickedPoints[1] as AppClickedPoint;
+								  rhombusTop = z.ClickedPoints[1];
 
 								  g.DrawLine(_penDefaultShapeColor, rhombusLeft.XAxisClickedAt, rhombusLeft.YAxisClickedAt, rhombusTop.XAxisClickedAt, rhombusTop.YAxisClickedAt);
 
@@ -627,13 +627,13 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 4) {
 
-								  pointP1 = new Point((z.ClickedPoints[0] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[0] as AppClickedPoint).YAxisClickedAt);
+								  pointP1 = new Point(z.ClickedPoints[0].XAxisClickedAt, z.ClickedPoints[0].YAxisClickedAt);
 
-								  pointP2 = new Point((z.ClickedPoints[1] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[1] as AppClickedPoint).YAxisClickedAt);
+								  pointP2 = new Point(z.ClickedPoints[1].XAxisClickedAt, z.ClickedPoints[1].YAxisClickedAt);
 
-								  pointP3 = new Point((z.ClickedPoints[2] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[2] as AppClickedPoint).YAxisClickedAt);
+								  pointP3 = new Point(z.ClickedPoints[2].XAxisClickedAt, z.ClickedPoints[2].YAxisClickedAt);
 
-								  pointP4 = new Point((z.ClickedPoints[3] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[3] as AppClickedPoint).YAxisClickedAt);
+								  pointP4 = new Point(z.ClickedPoints[3].XAxisClickedAt, z.ClickedPoints[3].YAxisClickedAt);
 
 								  g.DrawBezier(_penDefaultShapeColor, pointP1, pointP2, pointP3, pointP4);
 
@@ -645,11 +645,11 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 3) {
 
-								  pointP1 = new Point((z.ClickedPoints[0] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[0] as AppClickedPoint).YAxisClickedAt);
+								  pointP1 = new Point(z.ClickedPoints[0].XAxisClickedAt, z.ClickedPoints[0].YAxisClickedAt);
 
-								  pointP2 = new Point((z.ClickedPoints[1] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[1] as AppClickedPoint).YAxisClickedAt);
+								  pointP2 = new Point(z.ClickedPoints[1].XAxisClickedAt, z.ClickedPoints[1].YAxisClickedAt);
 
-								  pointP3 = new Point((z.ClickedPoints[2] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[2] as AppClickedPoint).YAxisClickedAt);
+								  pointP3 = new Point(z.ClickedPoints[2].XAxisClickedAt, z.ClickedPoints[2].YAxisClickedAt);
 
 								  distanceP2P3 = AppGeometryOperations.GetDistanceBetweenTwoPoints(pointP2, pointP3);
 
@@ -675,11 +675,11 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 3) {
 
-								  pointP1 = new Point((z.ClickedPoints[0] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[0] as AppClickedPoint).YAxisClickedAt);
+								  pointP1 = new Point(z.ClickedPoints[0].XAxisClickedAt, z.ClickedPoints[0].YAxisClickedAt);
 
-								  pointP2 = new Point((z.ClickedPoints[1] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[1] as AppClickedPoint).YAxisClickedAt);
+								  pointP2 = new Point(z.ClickedPoints[1].XAxisClickedAt, z.ClickedPoints[1].YAxisClickedAt);
 
-								  pointP3 = new Point((z.ClickedPoints[2] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[2] as AppClickedPoint).YAxisClickedAt);
+								  pointP3 = new Point(z.ClickedPoints[2].XAxisClickedAt, z.ClickedPoints[2].YAxisClickedAt);
 
 								  distanceP2P3 = AppGeometryOperations.GetDistanceBetweenTwoPoints(pointP2, pointP3);
 
@@ -701,11 +701,11 @@ namespace GarmeDor.PointsOnACanvas {
 
 							 if (z.ClickedPoints.Count == 3) {
 
-								  pointP1 = new Point((z.ClickedPoints[0] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[0] as AppClickedPoint).YAxisClickedAt);
+								  pointP1 = new Point(z.ClickedPoints[0].XAxisClickedAt, z.ClickedPoints[0].YAxisClickedAt);
 
-								  pointP2 = new Point((z.ClickedPoints[1] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[1] as AppClickedPoint).YAxisClickedAt);
+								  pointP2 = new Point(z.ClickedPoints[1].XAxisClickedAt, z.ClickedPoints[1].YAxisClickedAt);
 
-								  pointP3 = new Point((z.ClickedPoints[2] as AppClickedPoint).XAxisClickedAt, (z.ClickedPoints[2] as AppClickedPoint).YAxisClickedAt);
+								  pointP3 = new Point(z.ClickedPoints[2].XAxisClickedAt, z.ClickedPoints[2].YAxisClickedAt);
 
 								  distanceP1P2 = (int)AppGeometryOperations.GetDistanceBetweenTwoPoints(pointP1, pointP2);
 

@@ -30,7 +30,7 @@ namespace GarmeDor.PointsOnACanvas
             {
                 // The track bar value is read as a percentage. For example, 75 gives an opacity of
                 // 0.75 and a label of "O:75".
-                this.Opacity = ((double)trackBarOpacity.Value) / ((double)100);
+                this.Opacity = ((double)trackBarOpacity.Value) / 100;
                 lblOpacity.Text = "O:" + ((double)Opacity * 100).ToString();
             }
             catch

@@ -100,7 +100,7 @@ namespace GarmeDor.PointsOnACanvas
       error.HandleError(true,false);
       return;
      }
-    	frmWorkflow1.ShowDialog((IWin32Window)this);
+    	frmWorkflow1.ShowDialog(this);
      } catch (Exception e)
      {
       error = new GarmeDor.PrimaryProjects.AppError( AppDefs.ERROR_GUI_COULD_NOT_HANDLE_WORKFLOW_MANAGEMENT_WINDOW ,
@@ -165,7 +165,7 @@ namespace GarmeDor.PointsOnACanvas
       frmWorkflowStartwindowForm1.error.HandleError(true,false);
       return;
      }
-    	frmWorkflowStartwindowForm1.ShowDialog((IWin32Window)this);
+    	frmWorkflowStartwindowForm1.ShowDialog(this);
      // The selection is read only after the modal dialog returns. The workflow is started only
      // when the dialog was confirmed and a workflow was chosen.
      if (frmWorkflowStartwindowForm1 != null && !frmWorkflowStartwindowForm1.IsDisposed)
@@ -174,7 +174,7 @@ namespace GarmeDor.PointsOnACanvas
 	  {
 	   if (frmWorkflowStartwindowForm1.SelectedWorkflow!= null)
 	   {
-		AppWorkflow selectedWorkflow1 = (AppWorkflow)(frmWorkflowStartwindowForm1.SelectedWorkflow);
+		AppWorkflow selectedWorkflow1 = frmWorkflowStartwindowForm1.SelectedWorkflow;
 		AppCurrentContext.GetInstance().SelectedWorkflow = selectedWorkflow1;
 
 		//then lets start showing the steps....

@@ -115,7 +115,7 @@ namespace GarmeDor.PointsOnACanvas
         {
             // Assigning a sorter makes the ListView sort at once, so any manual order is replaced
             // by the sorter's order.
-            listViewWorkflowItems.ListViewItemSorter = workflowItemSorter as System.Collections.IComparer;
+            listViewWorkflowItems.ListViewItemSorter = workflowItemSorter;
             lblListSortState.Text = "List sorting enabled!";
         }
 
@@ -380,7 +380,7 @@ namespace GarmeDor.PointsOnACanvas
             {
                 // The sorter is attached only while the rows are loaded, so they are added in its
                 // current sort order.
-                listViewWorkflowItems.ListViewItemSorter = workflowItemSorter as System.Collections.IComparer;
+                listViewWorkflowItems.ListViewItemSorter = workflowItemSorter;
 
                 _workFlow = workFlowParam;
                 _isOkOrCancel = false;

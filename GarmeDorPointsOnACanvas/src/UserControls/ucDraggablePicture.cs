@@ -673,13 +673,12 @@ namespace GarmeDor.PointsOnACanvas.UserControls
 
       private void ucDraggablePicture_DoubleClick(object sender, EventArgs e)
       {
-        ucDraggablePicture ucDraggablePicturetmp = this as ucDraggablePicture;
         // A double-click toggles animation on or off.
-        ucDraggablePicturetmp.timer1.Enabled = !ucDraggablePicturetmp.timer1.Enabled;
-        if (ucDraggablePicturetmp.timer1.Enabled)
-          ucDraggablePicturetmp.timer1.Start();
+        timer1.Enabled = !timer1.Enabled;
+        if (timer1.Enabled)
+          timer1.Start();
         else
-          ucDraggablePicturetmp.timer1.Stop();
+          timer1.Stop();
       }
 
       private void removeThisPictureToolStripMenuItem_Click(object sender, EventArgs e)
